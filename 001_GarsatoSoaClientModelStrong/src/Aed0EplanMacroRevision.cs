@@ -1,0 +1,14 @@
+namespace Garsato.Soa.Client.Model.Strong{
+	/**
+	 * ********** Strong Business Model classes for Business Object Aed0EplanMacroRevision ***********
+	 */
+	public class Aed0EplanMacroRevision : ItemRevision
+	{
+		/// <summary>
+		/// Passes the type and uid to ItemRevision. This class adds no attributes of its own.
+		/// </summary>
+		public Aed0EplanMacroRevision(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

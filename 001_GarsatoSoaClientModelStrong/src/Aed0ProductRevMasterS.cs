@@ -1,0 +1,14 @@
+namespace Garsato.Soa.Client.Model.Strong{
+	/**
+	 * ********** Strong Business Model classes for Business Object Aed0ProductRevMasterS ***********
+	 */
+	public class Aed0ProductRevMasterS : ItemVersionMaster
+	{
+		/// <summary>
+		/// Passes the type and uid to ItemVersionMaster. This class adds no attributes of its own.
+		/// </summary>
+		public Aed0ProductRevMasterS(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Garsato.Soa.Client.Model.Strong{
+	/**
+	 * ********** Strong Business Model classes for Business Object Aed0QueryDef ***********
+	 */
+	public class Aed0QueryDef : Item
+	{
+		/// <summary>
+		/// Passes the type and uid to Item. This class adds no attributes of its own.
+		/// </summary>
+		public Aed0QueryDef(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

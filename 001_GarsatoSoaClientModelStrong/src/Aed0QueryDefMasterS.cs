@@ -1,0 +1,14 @@
+namespace Garsato.Soa.Client.Model.Strong{
+	/**
+	 * ********** Strong Business Model classes for Business Object Aed0QueryDefMasterS ***********
+	 */
+	public class Aed0QueryDefMasterS : ItemMaster
+	{
+		/// <summary>
+		/// Passes the type and uid to ItemMaster. This class adds no attributes of its own.
+		/// </summary>
+		public Aed0QueryDefMasterS(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

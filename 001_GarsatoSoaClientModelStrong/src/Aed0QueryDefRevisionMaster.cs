@@ -1,0 +1,15 @@
+namespace Garsato.Soa.Client.Model.Strong{
+	/**
+	 * ********** Strong Business Model classes for Business Object Aed0QueryDefRevisionMaster ***********
+	 */
+	public class Aed0QueryDefRevisionMaster : ItemRevision_Master
+	{
+		/// <summary>
+		/// Passes the type and uid to ItemRevision_Master. This class adds no attributes of its
+		/// own.
+		/// </summary>
+		public Aed0QueryDefRevisionMaster(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    ///<summary>
+    ///Represents an instance of the Aed0TIASoftwareMaster system type.
+    ///</summary>
+    public class Aed0TIASoftwareMasterS : ItemMaster
+    {
+        /// Do not directly construct Aed0TIASoftwareMasterS objects. Use the DataManagementService.CreateObjects or
+        /// DataManagementService.CreateUnStoredObjects methods to construct objects.
+        public Aed0TIASoftwareMasterS(SoaType type, string uid) : base(type, uid) { }
+    }
+}

@@ -1,0 +1,188 @@
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using System.Collections;
+
+namespace Asp0.Services.Internal.Strong.Asp0aspect._2018_06.AspectManagement
+{
+	/// <summary>
+	///  This service provides functionality to manage Aspects in Garsato.
+	/// </summary>
+	[XMLNamespace("http://asp0.com/Schemas/Internal/Asp0Aspect/2018-06/AspectManagement")]
+    public interface AspectManagement
+    {
+		/// <summary>
+		/// Use this operation to create one or more search expressions for concrete artificial structure hierarchy entities. Each 
+		/// search expression provides the terms/expressions (like equals, or, and etc) and for each input an instance of 
+		/// Mdl0SearchDef object is created. (Please see Mdl0SearchDef object defined in SDM service.)
+		/// 
+		/// 
+		/// <br/>
+		/// Mdl0SearchDef object may be used in any other service operation which allows to specify model search definition 
+		/// object. Please see documentation for such services for more details.
+		/// 
+		/// <br/>
+		/// If an error occurs while processing any input object then relevant error will be returned from the service along 
+		/// with valid Mdl0SearchDef object. The absence of Mdl0SearchDef in the output for a corresponding input clientId 
+		/// signifies that the clientID search-definition is invalid if no errors have been reported for the same expression.
+		/// </summary>
+        AspectSearchExpressionResponse CreateAspectSearchExpressions(AspectSearchExpressionIn[] ExprInputs);
+
+
+		/// <summary>
+		/// Use this operation to expand (find) Aspects associated with the artificial structure nodes in the input. Using the 
+		/// semantics and levels specified in the input, this operation searches down the artificial structure tree of the 
+		/// input nodes/elements for  objects of type Aspect with relations as specified by the relation types (1st Gen 
+		/// relations) or found at various levels (multi-level relations). Node expansion results are output in the 
+		/// ExpandContent element of the output. ConfigContext in the input describes variant contexts for variant-component 
+		/// 	property filtering in Garsato BOM View revisions.
+		/// 
+		/// <br/>
+		/// This operation uses the same expansion semantics as in ExpandArtificialStructure in Stb0StructureConfigService. 
+		/// Please see the description of it in Stb0StructureConfigService for details.
+		/// 
+		/// <br/>
+		/// This operation may need to traverse all the model elements to compute the needed result and therefore when input 
+		/// search scope (starting nodes) is large enough (such as when ExpansionSemantic value is 0) and no relevant Aspect 
+		/// scheme model objects are specified then this operation may take significant amount of time to complete the 
+		/// operation. In such situations use this operation carefully when other more accurate mechanisms to get search 
+		/// results are available.
+		/// 
+		/// <br/>
+		/// The operation will call the producer services on the Aspect relation types for content retrieval. These producer 
+		/// services will return content if the contention resolution rules are set to default level. More control over which 
+		/// Aspects should be included in result can be achieved by specifying the producer search criteria string as 
+		/// described here. This operation will pair such producer search criteria string with the relation type name when 
+		/// calling the producer services. Client can specify the following pattern for the criteria string,
+		/// 
+		/// <br/>
+		/// iordType^propName1|propObjectType1=propValue1$propName2|propObjectType2=propValue2#irType1,irType2,...#objectTypes=objT
+		/// 
+		/// <br/>
+		/// Here, iordType (if specified) is used to filter the results to either return 
+		/// contents with given object type (iordType=content) or their revisions (iordType=revision). ^ (caret) is the 
+		/// 	delimiter for this.
+		/// 
+		/// <br/>
+		/// The '$' is known as property prefix. If specified, properties with names propName1, propName2 etc. will be 
+		/// retrieved and values checked for their equality with the locally given property values, propValue1, 
+		/// propValue2 etc. Any content with the evaluation false for any such property will be omitted from the overall 
+		/// result. Properties may have property object type with | (pipe) symbol as delimiter to identify the object type of 
+		/// the property. If property object type is specified then the property will be retrieved from that object type 
+		/// revision. Otherwise it will be retrieved from the relation content object itself. If this information is not 
+		/// specified for any property then relation content object will be considered as property object. For example,
+		/// 
+		/// 
+		/// <br/>
+		/// iordType^propName1|PropObjectType1=propValue1$propName2|PropObjectType2=propValue2
+		/// 
+		/// <br/>
+		/// A filter type can be any object type or a relation type. Filter type can be specified with the '#' symbol. If it 
+		/// is specified, the given filter types terminate the searching of related objects. Also the producer will not 
+		/// return any related object which is of either filter type or its respective derived type. All filter types are 
+		/// ORed together. Finally entire filter should be subset of all the values defined in CF0AllocationType. If the 
+		/// filter type is not specified the operation will not exclude any object. For example,
+		/// 
+		/// <br/>
+		/// iordType^_properties_defined_on_relation_and_content_dependeing_upon_propertyObjectType_with_=_&_$_#_express
+		/// ions_as_defined_above#IRType1,IRType2,... #objectTypes=O1,O2
+		/// 
+		/// <br/>
+		/// where IRType1 or IRType2 etc are user given relation type names and O1, O2 are specific object type names.
+		/// </summary>
+        ExpandAspectsResponse ExpandAspects(Asp0.Services.Strong.Asp0aspect._2015_07.AspectManagement.ExpandAspectsInfo[] AspectExpandInfo, ConfigurationContext ConfigContext);
+    }
+
+
+    #region Client Data Model
+
+	/// <summary>
+    ///  Input object for AspectSearchExpression definition.
+    /// </summary>
+	[XMLNamespace("http://asp0.com/Schemas/Internal/Asp0Aspect/2018-06/AspectManagement")]
+    public class AspectSearchExpressionIn
+    {
+        /// <summary>
+        ///  Unique ID of a search expression request (For example, UUID with a combination of current time in milliseconds).
+        /// </summary>
+		public  string  ClientId = "";
+        /// <summary>
+        ///  Aspects.
+        /// </summary>
+		public  Asp0Aspect[]  Aspects = new Asp0Aspect[0];
+        /// <summary>
+        ///  Engineering objects.
+        /// </summary>
+		public  Mdl0ConditionalElement[]  EngineeringObjects = new Mdl0ConditionalElement[0];
+        /// <summary>
+        ///  Aspect Scheme objects.
+        /// </summary>
+		public  Asp0AspectScheme[]  Schemes = new Asp0AspectScheme[0];
+        /// <summary>
+        ///  This field indicates whether the search is being done from sub-structures up the overall tree or from the root node down the tree. True indicates a downward search where False indicates an upward search.
+        /// </summary>
+		public  bool  TraverseDown = false;
+        /// <summary>
+        ///  This field indicates the number of levels that should be traversed from the current node. A value of 0 indicates traverse all the levels.
+        /// </summary>
+		public  int  LevelsToTraverse = 0;
+    }
+
+	/// <summary>
+    ///  Output object for AspectSearchExpression definition operation. This object contains the found Aspects or child Aspects. It returns the results in the set of Aspects which can be accessed according to the given expansion semantics of input.
+    /// </summary>
+	[XMLNamespace("http://asp0.com/Schemas/Internal/Asp0Aspect/2018-06/AspectManagement")]
+    public class AspectSearchExpressionOut
+    {
+        /// <summary>
+        ///  Unique ID of a search expression request.
+        /// </summary>
+		public  string  ClientId = "";
+        /// <summary>
+        ///  Search definition object.
+        /// </summary>
+		public  Mdl0SearchDef  SearchDef = null;
+    }
+
+	/// <summary>
+    ///  Output object for AspectSearchExpression definition operation.
+    /// </summary>
+	[XMLNamespace("http://asp0.com/Schemas/Internal/Asp0Aspect/2018-06/AspectManagement")]
+    public class AspectSearchExpressionResponse
+    {
+        /// <summary>
+        ///  ServiceData containing errors.
+        /// </summary>
+        public  ServiceData ServiceData = null;
+        /// <summary>
+        ///  Found Aspects for the given configuration.
+        /// </summary>
+		public  AspectSearchExpressionOut[]  Expressions = new AspectSearchExpressionOut[0];
+    }
+
+	/// <summary>
+    ///  Output object for ExpandAspects path search operation.
+    /// </summary>
+	[XMLNamespace("http://asp0.com/Schemas/Internal/Asp0Aspect/2018-06/AspectManagement")]
+    public class ExpandAspectsResponse
+    {
+        /// <summary>
+        ///  ServiceData containing errors.
+        /// </summary>
+        public  ServiceData ServiceData = null;
+        /// <summary>
+        ///  ExpandResult(s) for the input(s).
+        /// </summary>
+		public  Asp0.Services.Strong.Asp0aspect._2015_07.AspectManagement.ExpandResult[] ExpandContent;
+        /// <summary>
+        ///  This hash map contains child to (possible) multiple parent relations. It is used to infer sub-structure to ancestor information by consumers of this operation. A key of this hash map is an Aspect and the corresponding value is its parent Aspect object.
+        /// 
+        /// <br/>
+        ///  The expand options (such as TraverseDown) are used in relating the child Aspect with its parent object.
+        /// </summary>
+		[ParameterTypes(KeyType=typeof(Asp0Aspect), ValueType=typeof(Asp0Aspect))]
+        public  Hashtable ChildParentMap = new Hashtable();
+    }
+
+    #endregion Client Data Model
+}

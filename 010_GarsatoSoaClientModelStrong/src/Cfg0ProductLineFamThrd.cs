@@ -1,0 +1,22 @@
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    ///<summary>
+    ///Generated class for WorkspaceObject 
+    ///PLIM object
+    ///</summary>    
+    public class Cfg0ProductLineFamThrd : Cfg0AbsProductLineFamThrd
+    { 
+        /// <summary>
+        /// Adds no members; every property read goes through the base class, which receives this
+        /// type and uid.
+        /// </summary>
+        public Cfg0ProductLineFamThrd(SoaType type, string uid) : base(type, uid)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    ///<summary>
+    ///Generated class for WorkspaceObject 
+    ///PLIM object
+    ///</summary>    
+    public class Cfg0ProductModel : Cfg0AbsProductModel
+    { 
+        /// <summary>
+        /// Adds no members; all stored properties are read through the base class using the
+        /// forwarded type and uid.
+        /// </summary>
+        public Cfg0ProductModel(SoaType type, string uid) : base(type, uid)
+        {
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace Cpd0.Services.Strong.Cpdcore._2015_07.DataManagement
+{
+}

@@ -1,0 +1,22 @@
+using System;
+using Garsato.Soa;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Allocations._2007_01.Allocation
+{
+    [XMLNamespace("http://garsato.com/Schemas/Allocations/2007-01/Allocation")]
+    public class AllocationContextInput
+    {
+        public System.String Id = "";
+        public System.String Name = "";
+        public System.String Type = "";
+        public System.String Revision = "";
+
+        public Garsato.Soa.Client.Model.Strong.BOMWindow[] OpenedBOMWindows = new Garsato.Soa.Client.Model.Strong.BOMWindow
+        [0];
+    }
+}

@@ -1,0 +1,16 @@
+using Garsato.Soa;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Allocations._2007_01.Allocation
+{
+    [XMLNamespace("http://garsato.com/Schemas/Allocations/2007-01/Allocation")]
+    public class GetAllocatedBOMViewInfo
+    {
+        public Garsato.Soa.Client.Model.Strong.AllocationMap AllocationMap = null;
+
+        public Garsato.Soa.Client.Model.Strong.PSBOMView[] AllocatedBOMViewObjects = new Garsato.Soa.Client.Model.Strong.PSBOMView
+        [0];
+    }
+}

@@ -1,0 +1,18 @@
+using Garsato.Soa;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Allocations._2007_01.Allocation
+{
+    [XMLNamespace("http://garsato.com/Schemas/Allocations/2007-01/Allocation")]
+    public class GetAllocationWindowResponse
+    {
+        public Garsato.Soa.Client.Model.ServiceData ServiceData;
+
+        public Garsato.Soa.Client.Model.Strong.AllocationWindow AllocationWindow = null;
+
+        public Garsato.Soa.Client.Model.Strong.AllocationLine[] AllocationLines = new Garsato.Soa.Client.Model.Strong.AllocationLine
+        [0];
+    }
+}

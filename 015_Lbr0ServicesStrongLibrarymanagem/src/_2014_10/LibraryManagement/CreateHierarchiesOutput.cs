@@ -1,0 +1,23 @@
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Lbr0.Services.Strong.Librarymanagement._2014_10.LibraryManagement
+{
+    /// <summary>
+    /// Result of creating one hierarchy.
+    /// </summary>
+    [XMLNamespace("http://lbr0.com/Schemas/LibraryManagement/2014-10/LibraryManagement")]
+    public class CreateHierarchiesOutput
+    {
+        /// <summary>
+        /// The same ClientID sent in CreateHierarchiesIn.
+        /// </summary>
+        public string ClientID = "";
+        public Garsato.Soa.Client.Model.Strong.Lbr0Hierarchy Hierarchy = null;
+    }
+}

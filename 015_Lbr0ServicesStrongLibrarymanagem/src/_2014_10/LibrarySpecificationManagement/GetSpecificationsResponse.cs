@@ -1,0 +1,23 @@
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Lbr0.Services.Strong.Librarymanagement._2014_10.LibrarySpecificationManagement
+{
+    /// <summary>
+    /// Response for GetSpecifications.
+    /// </summary>
+    [XMLNamespace("http://lbr0.com/Schemas/LibraryManagement/2014-10/LibrarySpecificationManagement")]
+    public class GetSpecificationsResponse
+    {
+        public Garsato.Soa.Client.Model.ServiceData ServiceData;
+        /// <summary>
+        /// One output per library; errors for failed inputs appear in ServiceData.
+        /// </summary>
+        public GetSpecificationsOutput[] SpecOutputs = new GetSpecificationsOutput[0];
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client;
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Adds no members; registered so the server type gets its own class.
+	/// </summary>
+	public class Adc0ChangeNoticeRevisionMaster : ChangeNoticeRevision_Master
+	{
+		public Adc0ChangeNoticeRevisionMaster(SoaType type, String uid) : base(type, uid) {}
+	}
+}

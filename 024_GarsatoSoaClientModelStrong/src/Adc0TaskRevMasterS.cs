@@ -1,0 +1,13 @@
+using System;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client;
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Derives directly from POM_object and adds no members.
+	/// </summary>
+	public class Adc0TaskRevMasterS : POM_object
+	{
+		public Adc0TaskRevMasterS(SoaType type, String uid) : base(type, uid) {}
+	}
+}

@@ -1,0 +1,12 @@
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Wireharness._2008_06.WireHarness
+{
+    [XMLNamespace("http://garsato.com/Schemas/WireHarness/2008-06/WireHarness")]
+    public class DisplayData
+    {
+        public int Font;
+        public double Width;
+        public double[] RgbValues = new double[0];
+    }
+}

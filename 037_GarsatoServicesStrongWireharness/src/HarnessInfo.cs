@@ -1,0 +1,13 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Wireharness._2008_06.WireHarness
+{
+    [XMLNamespace("http://garsato.com/Schemas/WireHarness/2008-06/WireHarness")]
+    public class HarnessInfo
+    {
+        public string ClientId = "";
+        public ModelObject Parent = null;
+        public HarnessData[] HarnessData = new HarnessData[0];
+    }
+}

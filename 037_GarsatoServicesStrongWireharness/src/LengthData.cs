@@ -1,0 +1,11 @@
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Wireharness._2008_06.WireHarness
+{
+    [XMLNamespace("http://garsato.com/Schemas/WireHarness/2008-06/WireHarness")]
+    public class LengthData
+    {
+        public double Length;
+        public string LengthType = "";
+    }
+}

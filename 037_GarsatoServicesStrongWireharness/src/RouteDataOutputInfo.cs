@@ -1,0 +1,13 @@
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Wireharness._2008_06.WireHarness
+{
+    [XMLNamespace("http://garsato.com/Schemas/WireHarness/2008-06/WireHarness")]
+    public class RouteDataOutputInfo
+    {
+        public RouteDataOutput Route = new RouteDataOutput();
+        public SegmentDataOutput Segment = new SegmentDataOutput();
+        public DataOutput Node = new DataOutput();
+        public DataOutput Curve = new DataOutput();
+    }
+}

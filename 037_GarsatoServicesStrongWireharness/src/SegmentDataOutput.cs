@@ -1,0 +1,12 @@
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Wireharness._2008_06.WireHarness
+{
+    [XMLNamespace("http://garsato.com/Schemas/WireHarness/2008-06/WireHarness")]
+    public class SegmentDataOutput
+    {
+        public DataOutput Segment = new DataOutput();
+        public DataOutput[] Nodes = new DataOutput[0];
+        public DataOutput Curve = new DataOutput();
+    }
+}

@@ -1,0 +1,13 @@
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Strong.Productionmanagement._2007_12.EngineeringDataQuery
+{
+	[ XMLNamespace( "http://garsato.com/Schemas/ProductionManagement/2007-12/EngineeringDataQuery" ) ]
+    
+    public class RoutineIdVer2
+    {
+        public string RoutineId = "";
+        public string RoutineRev = "";
+        public RoutineIdVer2(){}
+    }
+}

@@ -1,0 +1,12 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Revision master form based on MEProcessVersionMaster; adds nothing.
+    /// </summary>
+    public class Cp0CureCompRevMasterS : MEProcessVersionMaster
+	{
+		public Cp0CureCompRevMasterS(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

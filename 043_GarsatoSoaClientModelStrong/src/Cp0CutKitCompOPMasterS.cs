@@ -1,0 +1,12 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Based on MEProcessMaster, not an operation master class.
+    /// </summary>
+    public class Cp0CutKitCompOPMasterS : MEProcessMaster
+	{
+		public Cp0CutKitCompOPMasterS(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

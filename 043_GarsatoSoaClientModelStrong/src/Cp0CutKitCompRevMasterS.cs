@@ -1,0 +1,12 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Revision master form based on MEProcessVersionMaster; adds nothing.
+    /// </summary>
+    public class Cp0CutKitCompRevMasterS : MEProcessVersionMaster
+	{
+		public Cp0CutKitCompRevMasterS(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

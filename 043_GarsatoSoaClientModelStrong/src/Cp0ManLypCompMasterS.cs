@@ -1,0 +1,12 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Master form based on MEProcessMaster, registered under a separate key.
+    /// </summary>
+    public class Cp0ManLypCompMasterS : MEProcessMaster
+	{
+		public Cp0ManLypCompMasterS(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

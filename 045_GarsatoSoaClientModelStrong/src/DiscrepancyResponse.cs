@@ -1,0 +1,19 @@
+using System;
+
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Relation type with no typed properties of its own.
+	/// </summary>
+	public class DiscrepancyResponse : ImanRelation
+	{
+	
+		// Constructor
+		public DiscrepancyResponse(SoaType type, String uid) : 
+					 base(type, uid)
+		{
+		}
+	
+	}
+}

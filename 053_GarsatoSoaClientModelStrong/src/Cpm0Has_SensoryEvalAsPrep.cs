@@ -1,0 +1,20 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Auto-generated Strong model class for Cpm0Has_SensoryEvalAsPrep
+    /// </summary>
+    public class Cpm0Has_SensoryEvalAsPrep : Cpm0SpecRelation
+    {
+        /// <summary>
+        /// Constructor for Cpm0Has_SensoryEvalAsPrep
+        /// </summary>
+        /// <param name="type">SOA type</param>
+        /// <param name="uid">Unique UID</param>
+        public Cpm0Has_SensoryEvalAsPrep(SoaType type, string uid) : base(type, uid)
+        {
+        }
+    }
+}

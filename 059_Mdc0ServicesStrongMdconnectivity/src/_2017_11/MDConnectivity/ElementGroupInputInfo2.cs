@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace Mdc0.Services.Strong.Mdconnectivity._2017_11.MDConnectivity
+{
+	///<summary>
+	/// Struct carrying for CreateOrUpdateElementGroups operation
+	///</summary>
+	[Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://mdc0.com/Schemas/MDConnectivity/2017-11/MDConnectivity")]
+	public class ElementGroupInputInfo2
+	{
+		/// <summary>
+		/// Created non-null by default, so a conditional group entry is always sent even when only
+		/// ordered groups are filled.
+		/// </summary>
+		public Mdc0.Services.Strong.Mdconnectivity._2014_10.MDConnectivity.ConditionalElementGroupInfo ConditionalElementGroups = new Mdc0.Services.Strong.Mdconnectivity._2014_10.MDConnectivity.ConditionalElementGroupInfo();
+
+		public Mdc0.Services.Strong.Mdconnectivity._2014_10.MDConnectivity.OrderedElementGroupInfo[] OrderedElementGroups = new Mdc0.Services.Strong.Mdconnectivity._2014_10.MDConnectivity.OrderedElementGroupInfo[0];
+
+		/// <summary>
+		/// Null unless set; the 2014-10 input has no partition field.
+		/// </summary>
+		public Garsato.Soa.Client.Model.Strong.Ptn0Partition Partition = null;
+	}
+}

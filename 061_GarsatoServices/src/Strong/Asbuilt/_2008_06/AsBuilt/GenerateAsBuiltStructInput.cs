@@ -1,0 +1,28 @@
+using System;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Services.Strong.Asbuilt._2008_06.AsBuilt
+{
+    /// <summary> 
+    /// <code>GenerateAsBuiltStructInput</code> is the master data list input to the <code>generateAsBuiltStructure</code> service operation.  It consists of client ID, Neutral BOM line and AsBuilt structure information. 
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/AsBuilt/2008-06/AsBuilt")]
+    public class GenerateAsBuiltStructInput
+    {
+        /// <summary>
+        /// A client supplied identifier to correlate the response with the request. 
+        /// </summary>
+        public String ClientId = "";  
+
+        /// <summary>
+        /// Neutral BOM Line for which the MBOM/As-built needs to be generated 
+        /// </summary>
+        public NeutralBOMLine NeutralBOMLine = null; 
+
+        /// <summary>
+        /// The As-built specific attributes needs to be set for the MBOM while generating As-built, this is an optional structure. 
+        /// </summary>
+        public AsBuiltStructureInfo AsBuiltStructureInfo = new AsBuiltStructureInfo(); 
+    }
+}

@@ -1,0 +1,14 @@
+using Garsato.Soa;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Client type for the server type AsMaintainedBOMLine; it adds no properties of its own.
+	/// </summary>
+	public class AsMaintainedBOMLine : PhysicalBOMLine
+	{
+		public AsMaintainedBOMLine( Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid) {}
+		
+	}
+}

@@ -1,0 +1,19 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// DC_ReviewerDocRevisionMaster
+    /// </summary>
+    public class DC_ReviewerDocRevisionMaster : Form
+    {
+        /// <summary>
+        /// Revision master form; it only forwards type and uid to Form.
+        /// </summary>
+        public DC_ReviewerDocRevisionMaster(SoaType type, string uid) : base( type, uid )
+        {
+        }
+    }
+}

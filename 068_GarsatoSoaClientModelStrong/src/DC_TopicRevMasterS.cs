@@ -1,0 +1,19 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// DC_TopicRevMasterS
+    /// </summary>
+    public class DC_TopicRevMasterS : POM_object
+    {
+        /// <summary>
+        /// Only forwards type and uid to POM_object.
+        /// </summary>
+        public DC_TopicRevMasterS(SoaType type, string uid) : base( type, uid )
+        {
+        }
+    }
+}

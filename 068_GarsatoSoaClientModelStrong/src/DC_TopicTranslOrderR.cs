@@ -1,0 +1,19 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// DC_TopicTranslOrderR
+    /// </summary>
+    public class DC_TopicTranslOrderR : ImanRelation
+    {
+        /// <summary>
+        /// Relation type read by topic and publication revisions.
+        /// </summary>
+        public DC_TopicTranslOrderR(SoaType type, string uid) : base( type, uid )
+        {
+        }
+    }
+}

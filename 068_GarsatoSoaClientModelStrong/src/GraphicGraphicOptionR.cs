@@ -1,0 +1,19 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// GraphicGraphicOptionR
+    /// </summary>
+    public class GraphicGraphicOptionR : ImanRelation
+    {
+        /// <summary>
+        /// Relation type with no typed properties; it only forwards to ImanRelation.
+        /// </summary>
+        public GraphicGraphicOptionR(SoaType type, string uid) : base( type, uid )
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Garsato.Soa.Client.Model.Strong;
+
+using Garsato.Soa.Client.Model;
+
+/// <summary>
+/// RefObject subtype; it adds no properties of its own.
+/// </summary>
+public class CPRefSpec : RefObject {
+	public CPRefSpec(SoaType type, string uid) : base(type, uid) {}
+}

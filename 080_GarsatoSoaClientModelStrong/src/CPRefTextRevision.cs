@@ -1,0 +1,10 @@
+namespace Garsato.Soa.Client.Model.Strong;
+
+using Garsato.Soa.Client.Model;
+
+/// <summary>
+/// Paragraph_Revision subtype; it adds no properties of its own.
+/// </summary>
+public class CPRefTextRevision : Paragraph_Revision {
+	public CPRefTextRevision(SoaType type, string uid) : base(type, uid) {}
+}

@@ -1,0 +1,10 @@
+namespace Garsato.Soa.Client.Model.Strong;
+
+using Garsato.Soa.Client.Model;
+
+/// <summary>
+/// Relation type with no extra properties; it adds nothing to ImanRelation.
+/// </summary>
+public class CP_Has_Specification : ImanRelation {
+	public CP_Has_Specification(SoaType type, string uid) : base(type, uid) {}
+}

@@ -1,0 +1,15 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>Sub class for the ParmDefIntRevisionMaster class.  Create this object with the
+    /// createObject operation.</summary>
+    public class ParmDefIntRevisionMaster : ParmDefRevisionMaster
+    {
+        /// <param name="type">Type object defines the type of the SoaObject</param>
+        /// <param name="uid">The Uid for this SoaObject</param>
+        public ParmDefIntRevisionMaster(SoaType type, string uid) : base(type, uid)
+        {}
+
+    }
+}

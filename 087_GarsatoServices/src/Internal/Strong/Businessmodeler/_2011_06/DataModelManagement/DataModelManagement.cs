@@ -1,0 +1,10 @@
+namespace Garsato.Services.Internal.Strong.Businessmodeler._2011_06.DataModelManagement
+{
+	[Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Internal/BusinessModeler/2011-06/DataModelManagement")]
+	public interface DataModelManagement
+	{
+		string UpdateClientMetaCache(int Option);
+
+		ServerCacheResponse UpdateServerMetaCache(int Option);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Garsato.Services.Internal.Strong.Businessmodeler._2013_05.DynamicLOVQuery
+{
+	[Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Internal/BusinessModeler/2013-05/DynamicLOVQuery")]
+	public interface DynamicLOVQuery
+	{
+		LOVSearchResults ExecuteDynamicLOVQuery(QueryData QueryData);
+    }
+}

@@ -1,0 +1,16 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    using Garsato.Soa.Client;
+    using Garsato.Soa.Client.Model;
+
+    /// <summary>
+    /// This class represents the Weltara4GDAgent business object type.
+    /// </summary>
+    public partial class Weltara4GDAgent : ValToolAgent
+    {
+        /// <summary>Constructor that might be called via reflection.</summary>
+        public Weltara4GDAgent(SoaType type, string uid) : base (type, uid)
+        {
+        }
+    }
+}

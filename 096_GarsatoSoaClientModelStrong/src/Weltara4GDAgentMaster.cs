@@ -1,0 +1,16 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    using Garsato.Soa.Client;
+    using Garsato.Soa.Client.Model;
+
+    /// <summary>
+    /// This class represents the Weltara4GDAgentMaster business object type.
+    /// </summary>
+    public partial class Weltara4GDAgentMaster : ValToolAgentMaster
+    {
+        /// <summary>Constructor that might be called via reflection.</summary>
+        public Weltara4GDAgentMaster(SoaType type, string uid) : base (type, uid)
+        {
+        }
+    }
+}

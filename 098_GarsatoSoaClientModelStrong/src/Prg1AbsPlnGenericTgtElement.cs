@@ -1,0 +1,25 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// &lt;br&gt;
+	/// &lt;br&gt;
+	/// Original comments for Prg1AbsPlnGenericTgtElement:&lt;br&gt;
+	///     Abstract Generic Target Element on Plan Structure Reuse with option based filter criteria and with values for Target capapcity
+	/// </summary>
+	public class Prg1AbsPlnGenericTgtElement : Prg1AbsPlanLvlTargetElement
+	{
+		#region explicit
+		/// <summary>
+		/// constructor
+		/// </summary>
+		public Prg1AbsPlnGenericTgtElement (Garsato.Soa.Client.Model.SoaType type, string uid): base(type, uid) { }
+
+        #endregion
+		#region basic
+		#endregion
+		#region IR
+
+		#endregion
+	}
+
+}

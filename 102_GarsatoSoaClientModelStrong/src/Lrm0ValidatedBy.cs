@@ -1,0 +1,15 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Typed class for the ValidatedBy trace link; all behaviour comes from the base relation.
+	/// </summary>
+	public class Lrm0ValidatedBy : Lrm0MasterRelation
+	{
+		public Lrm0ValidatedBy(SoaType type, string uid) : base(type, uid)
+		{
+		}
+	}
+}

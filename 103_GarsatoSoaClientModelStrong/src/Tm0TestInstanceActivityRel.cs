@@ -1,0 +1,14 @@
+using System;
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Relation type; typing only, no added properties.
+	/// </summary>
+	public class Tm0TestInstanceActivityRel : ImanRelation
+	{
+	    public Tm0TestInstanceActivityRel(Garsato.Soa.Client.Model.SoaType type, System.String uid) : base(type, uid)
+        {
+		    // Empty constructor
+	    }
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong {
+	/// <summary>
+	/// Map revision wrapper, derived from DC_DitaAbsMapRevision.
+	/// </summary>
+	public class DC_DitaEditMapRevision : DC_DitaAbsMapRevision
+	{
+		public DC_DitaEditMapRevision(SoaType type, String uid) : base(type, uid) {}
+	}
+}

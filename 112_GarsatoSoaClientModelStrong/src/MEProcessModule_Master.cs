@@ -1,0 +1,47 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Master form for a process module item; it carries only the inherited identifier, comment,
+	/// target time and target cost.
+	/// </summary>
+	public class MEProcessModule_Master : Form
+	{
+		public MEProcessModule_Master(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+		
+		//Metadata inherited properties
+		public string Program_id
+		{
+			get
+			{
+				return GetProperty("program_id").StringValue;
+			}
+		}
+		
+		public string Process_comment
+		{
+			get
+			{
+				return GetProperty("process_comment").StringValue;
+			}
+		}
+		
+		public double Target_time
+		{
+			get
+			{
+				return GetProperty("target_time").DoubleValue;
+			}
+		}
+		
+		public double Target_cost
+		{
+			get
+			{
+				return GetProperty("target_cost").DoubleValue;
+			}
+		}
+		
+	}	
+}

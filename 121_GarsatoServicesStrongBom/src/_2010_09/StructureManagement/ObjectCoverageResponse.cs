@@ -1,0 +1,15 @@
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Services.Strong.Bom._2010_09.StructureManagement
+{
+	[XMLNamespace("http://garsato.com/Schemas/Bom/2010-09/StructureManagement")]
+	public class ObjectCoverageResponse
+	{
+		public Garsato.Soa.Client.Model.ServiceData ServiceData;
+		/// <summary>
+		/// Starts empty, so a reply with no flags leaves a zero-length array rather than null.
+		/// </summary>
+		public bool[] Covered = new bool[0];
+	} //class
+} //namespace

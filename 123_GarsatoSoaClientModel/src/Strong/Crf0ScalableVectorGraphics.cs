@@ -1,0 +1,18 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// This object represents <c>Crf0ScalableVectorGraphics</c> Business Object
+    /// </summary>
+    public class Crf0ScalableVectorGraphics : Dataset
+    {
+        /// <summary>
+        /// The factory finds this constructor by its (SoaType, string) signature, so keep it.
+        /// </summary>
+        public Crf0ScalableVectorGraphics(SoaType type, string uid) : base(type, uid)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+/// <summary>
+/// Represents the Clr0AreaAppSchmRevisionMaster Business Object.
+/// </summary>
+public class Clr0AreaAppSchmRevisionMaster: ItemRevision_Master
+{
+    /// <summary>
+    /// Holds no properties of its own beyond ItemRevision_Master.
+    /// </summary>
+    public Clr0AreaAppSchmRevisionMaster(Garsato.Soa.Client.Model.SoaType type, System.String uid) : base(type,  uid) {}
+}
+}

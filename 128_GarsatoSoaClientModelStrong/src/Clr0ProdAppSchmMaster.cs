@@ -1,0 +1,15 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+/// <summary>
+/// Represents the Clr0ProdAppSchmMaster Business Object.
+/// </summary>
+public class Clr0ProdAppSchmMaster: Item_Master
+{
+    /// <summary>
+    /// Holds no properties of its own beyond Item_Master.
+    /// </summary>
+    public Clr0ProdAppSchmMaster(Garsato.Soa.Client.Model.SoaType type, System.String uid) : base(type,  uid) {}
+}
+}

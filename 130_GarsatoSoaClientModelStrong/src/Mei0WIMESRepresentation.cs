@@ -1,0 +1,20 @@
+using System;
+
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Generated class Mei0WIMESRepresentation.
+    /// </summary>
+    [Serializable]
+    public class Mei0WIMESRepresentation : Dataset
+    {
+        /// <summary>
+        /// This constructor signature is required for the factory to build instances from server
+        /// data.
+        /// </summary>
+        public Mei0WIMESRepresentation(Garsato.Soa.Client.Model.SoaType type , string uid) : base(type, uid ){}
+ 
+    }
+}

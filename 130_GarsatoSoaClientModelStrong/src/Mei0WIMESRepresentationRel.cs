@@ -1,0 +1,20 @@
+using System;
+
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Generated class Mei0WIMESRepresentationRel.
+    /// </summary>
+    [Serializable]
+    public class Mei0WIMESRepresentationRel : ImanRelation
+    {
+        /// <summary>
+        /// This constructor signature is required for the factory to build instances from server
+        /// data.
+        /// </summary>
+        public Mei0WIMESRepresentationRel(Garsato.Soa.Client.Model.SoaType type , string uid) : base(type, uid ){}
+ 
+    }
+}

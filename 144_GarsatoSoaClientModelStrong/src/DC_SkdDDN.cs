@@ -1,0 +1,19 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// This class represents the Garsato DC_SkdDDN type.
+    /// </summary>
+    public class DC_SkdDDN : DC_Topic
+    {
+        /// <summary>
+        /// Called through the factory map by reflection, so this signature must stay (SoaType,
+        /// string).
+        /// </summary>
+        public DC_SkdDDN(SoaType type, string uid)
+            : base(type, uid)
+        {
+        }
+    }
+}

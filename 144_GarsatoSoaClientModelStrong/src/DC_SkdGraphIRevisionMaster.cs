@@ -1,0 +1,17 @@
+using Garsato.Soa;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Declares no members of its own; it exists so this object type maps to a class derived from
+    /// Form.
+    /// </summary>
+    public class DC_SkdGraphIRevisionMaster : Form
+    {
+        public DC_SkdGraphIRevisionMaster(SoaType type, string uid) : base(type, uid) { }
+
+    }
+}

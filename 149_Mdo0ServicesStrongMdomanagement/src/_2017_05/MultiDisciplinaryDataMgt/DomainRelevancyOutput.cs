@@ -1,0 +1,16 @@
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Mdo0.Services.Strong.Mdomanagement._2017_05.MultiDisciplinaryDataMgt
+{
+    [XMLNamespace("http://mdo0.com/Schemas/MDOManagement/2017-05/MultiDisciplinaryDataMgt")]
+    public class DomainRelevancyOutput
+    {
+        public string ClientId = "";
+
+        public WorkspaceObject DesignArtifact = null;
+
+        public RelevancyInformation DomainRelevancy = new RelevancyInformation()
+        ;
+    }
+}

@@ -1,0 +1,14 @@
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Mdo0.Services.Strong.Mdomanagement._2017_05.MultiDisciplinaryDataMgt
+{
+    [XMLNamespace("http://mdo0.com/Schemas/MDOManagement/2017-05/MultiDisciplinaryDataMgt")]
+    public class MDOOutput3
+    {
+        public WorkspaceObject MdoObject = null;
+
+        public DesignArtifactInfo2[] AssociatedDesignArtifact = new DesignArtifactInfo2[0]
+        ;
+    }
+}

@@ -1,0 +1,13 @@
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Mdo0.Services.Strong.Mdomanagement._2017_05.MultiDisciplinaryDataMgt
+{
+    [XMLNamespace("http://mdo0.com/Schemas/MDOManagement/2017-05/MultiDisciplinaryDataMgt")]
+    public class MDOSearchOutput3
+    {
+        public string ClientId = "";
+
+        public MDOOutput3[] MdoOutput = new MDOOutput3[0]
+        ;
+    }
+}

@@ -1,0 +1,20 @@
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Mdo0.Services.Strong.Mdomanagement._2017_05.MultiDisciplinaryDataMgt
+{
+    [XMLNamespace("http://mdo0.com/Schemas/MDOManagement/2017-05/MultiDisciplinaryDataMgt")]
+    public class MDThreadLinkCarryFwdInput
+    {
+        /// <summary>
+        /// When true, the carried-over links are marked as needing validation.
+        /// </summary>
+        public bool SetValidationRequired;
+
+        public string ClientId = "";
+
+        public WorkspaceObject OriginalDesignArtifact = null;
+
+        public WorkspaceObject TargetDesignArtifact = null;
+    }
+}

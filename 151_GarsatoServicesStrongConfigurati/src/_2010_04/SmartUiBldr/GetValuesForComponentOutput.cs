@@ -1,0 +1,26 @@
+namespace Garsato.Services.Strong.Configuration._2010_04.SmartUiBldr
+{
+    using Garsato.Soa;
+    using Garsato.Soa.Internal;
+    using Garsato.Soa.Internal.Client.Parse;
+    using Garsato.Soa.Internal.Client.Parse.Xml;
+    using Garsato.Soa.Internal.Client.Model.Strong;
+    using Garsato.Soa.Client.Model.Strong;
+    using Garsato.Soa.Client.Model;
+
+    [XMLNamespace("http://garsato.com/Schemas/Configuration/2010-04/SmartUiBldr")]
+    public class GetValuesForComponentOutput
+    {
+        /// <summary>
+        /// ClientId matches this entry to one ComponentInfo in the request array.
+        /// </summary>
+        public string ClientId = "";
+
+        /// <summary>
+        /// Defaults to an empty array, not null.
+        /// </summary>
+        public string[] ComponentValues = new string[0];
+
+    }
+
+}

@@ -1,0 +1,17 @@
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Ptn0.Services.Strong.Partition._2013_05.PartitionManagement
+{
+	[Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://ptn0.com/Schemas/Partition/2013-05/PartitionManagement")]
+	public class CreateOrUpdateRealizedPartitionsInputInfo
+	{
+		public Mdl0ApplicationModel TargetModel = null;
+		public StringBoolMapStruct[] InputOptions = new StringBoolMapStruct[] {};
+		public RevisionRule RevRule = null;
+		public VariantRule VarRule = null;
+		public Mdl0ApplicationModel SourceModel = null;
+		public Ptn0PartitionScheme[] SourceSchemes = new Ptn0PartitionScheme[] {};
+		public Ptn0Partition[] SourcePartitions = new Ptn0Partition[] {};
+	}
+}

@@ -1,0 +1,12 @@
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model.Strong;
+
+namespace Ptn0.Services.Strong.Partition._2018_06.PartitionManagement
+{
+	[Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://ptn0.com/Schemas/Partition/2018-06/PartitionManagement")]
+	public class WherePartitionedOutputInfo2
+	{
+		public POM_object Partitionable = null;
+		public WherePartitionedMemberInfo[] MemberInfo = new WherePartitionedMemberInfo[] {};
+	}
+}

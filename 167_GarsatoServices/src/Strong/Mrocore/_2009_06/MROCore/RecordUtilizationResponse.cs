@@ -1,0 +1,22 @@
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+
+using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Internal.Client.Parse.JSON;
+using System.Xml.Serialization;
+
+namespace Garsato.Services.Strong.Mrocore._2009_06.MROCore
+{
+    /// <summary>
+    /// Response of RecordUtilization. Output starts empty, not null.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/MROCore/2009-06/MROCore")]
+    public class RecordUtilizationResponse
+    {
+        public ServiceData ServiceData;
+        public RecordUtilizationOutput[] Output = new RecordUtilizationOutput[0];
+    }
+}

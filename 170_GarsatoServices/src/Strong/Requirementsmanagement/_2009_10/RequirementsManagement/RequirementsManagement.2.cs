@@ -1,0 +1,38 @@
+using System.Xml.Serialization;
+
+using Garsato.Soa;
+using Garsato.Soa.Client;
+using Garsato.Soa.Common;
+
+using Garsato.Soa.Exceptions;
+
+using Garsato.Schemas.Soa._2006_03.Base;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+
+using ModelObject = Garsato.Soa.Client.Model.ModelObject;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client;
+
+using Garsato.Services.Strong.Requirementsmanagement._2007_01.RequirementsManagement;
+
+namespace Garsato.Services.Strong.Requirementsmanagement._2009_10.RequirementsManagement
+
+{
+	/// <summary>
+	/// Standard note operations. Both take arrays, so several notes can be opened or set in one
+	/// request.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Requirementsmanagement/2009-10/RequirementsManagement")]
+	public interface RequirementsManagement
+	{
+ 
+ 
+ OpenStdNoteResponse OpenStdNote(StdNoteInput[] Input);
+ 
+ 
+ SetStdNoteResponse SetStdNote(SetStdNoteDetails[] Input);
+ } 
+} 

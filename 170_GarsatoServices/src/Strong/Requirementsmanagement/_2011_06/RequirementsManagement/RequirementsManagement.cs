@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+
+using Garsato.Soa;
+using Garsato.Soa.Client;
+using Garsato.Soa.Common;
+
+using Garsato.Soa.Exceptions;
+
+using Garsato.Schemas.Soa._2006_03.Base;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+
+using ModelObject = Garsato.Soa.Client.Model.ModelObject;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client;
+
+using Garsato.Services.Strong.Requirementsmanagement._2007_01.RequirementsManagement;
+
+namespace Garsato.Services.Strong.Requirementsmanagement._2011_06.RequirementsManagement
+
+{
+	/// <summary>
+	/// Returns a bare ServiceData with no typed result list, so outcomes can only be read from
+	/// ServiceData.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Requirementsmanagement/2011-06/RequirementsManagement")]
+	public interface RequirementsManagement
+	{
+ 
+ 
+ ServiceData PublishColumnConfiguration(PublishColumnConfigInfo[] Input);
+ } 
+} 

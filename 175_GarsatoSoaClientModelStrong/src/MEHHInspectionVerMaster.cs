@@ -1,0 +1,71 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Represents a MEHHInspectionVerMaster.
+	/// Generated on: 2023-11-15 12:15:06
+	/// 
+	/// </summary>
+	public class MEHHInspectionVerMaster : POM_object
+	{
+		/// MEHHInspectionVerMaster
+		public MEHHInspectionVerMaster (Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+
+		/// 
+		/// The Renlenix0ValDate property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValDate Type: DATE
+		/// Descriptor :  This is the Odoo validation date
+		///
+		public System.DateTime Renlenix0ValDate
+		{
+			get
+			{
+				// DateTime cannot be null, so an unset validation date cannot be told apart by a
+				// null check here.
+				return base.GetProperty("renlenix0ValDate").DateValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0ValStatus property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValStatus Type: STRING
+		/// Descriptor :  This is the Odoo validation status
+		///	Length	: 64
+		///
+		public string Renlenix0ValStatus
+		{
+			get
+			{
+				// The property name string must match the server definition exactly, including
+				// case; a typo only fails at run time.
+				return base.GetProperty("renlenix0ValStatus").StringValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0SendToSSAS property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0SendToSSAS Type: STRING
+		/// Descriptor :  This tells if the line has to be send to SSAS
+		///	Length	: 64
+		///
+		public string Renlenix0SendToSSAS
+		{
+			get
+			{
+				// Returned as text rather than bool, so callers decide which string values mean
+				// the record is sent.
+				return base.GetProperty("renlenix0SendToSSAS").StringValue;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Represents a MEInspectionVerMaster.
+	/// Generated on: 2023-11-15 12:15:06
+	/// 
+	/// </summary>
+	public class MEInspectionVerMaster : POM_object
+	{
+		/// MEInspectionVerMaster
+		public MEInspectionVerMaster (Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+
+		/// 
+		/// The Renlenix0ValDate property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValDate Type: DATE
+		/// Descriptor :  This is the Odoo validation date
+		///
+		public System.DateTime Renlenix0ValDate
+		{
+			get
+			{
+				// A DateTime cannot hold null, so an unset validation date is not seen as null
+				// here.
+				return base.GetProperty("renlenix0ValDate").DateValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0ValStatus property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValStatus Type: STRING
+		/// Descriptor :  This is the Odoo validation status
+		///	Length	: 64
+		///
+		public string Renlenix0ValStatus
+		{
+			get
+			{
+				// GetProperty looks the value up by this exact, case-sensitive name; a misspelling
+				// compiles but fails when read.
+				return base.GetProperty("renlenix0ValStatus").StringValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0SendToSSAS property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0SendToSSAS Type: STRING
+		/// Descriptor :  This tells if the line has to be send to SSAS
+		///	Length	: 64
+		///
+		public string Renlenix0SendToSSAS
+		{
+			get
+			{
+				// This is a string, not a bool, so the meaning of each value is left to the
+				// caller.
+				return base.GetProperty("renlenix0SendToSSAS").StringValue;
+			}
+		}
+
+	}
+}

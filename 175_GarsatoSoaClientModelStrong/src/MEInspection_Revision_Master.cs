@@ -1,0 +1,65 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Represents a MEInspectionRevisionMaster.
+	/// Generated on: 2023-11-15 12:15:06
+	/// 
+	/// </summary>
+	public class MEInspection_Revision_Master : Form
+	{
+		/// MEInspection_Revision_Master
+		public MEInspection_Revision_Master (Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+
+		/// 
+		/// The Renlenix0ValDate property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValDate Type: DATE
+		/// Descriptor :  This is the Odoo validation date
+		///
+		public System.DateTime Renlenix0ValDate
+		{
+			get
+			{
+				return base.GetProperty("renlenix0ValDate").DateValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0ValStatus property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValStatus Type: STRING
+		/// Descriptor :  This is the Odoo validation status
+		///	Length	: 64
+		///
+		public string Renlenix0ValStatus
+		{
+			get
+			{
+				return base.GetProperty("renlenix0ValStatus").StringValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0SendToSSAS property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0SendToSSAS Type: STRING
+		/// Descriptor :  This tells if the line has to be send to SSAS
+		///	Length	: 64
+		///
+		public string Renlenix0SendToSSAS
+		{
+			get
+			{
+				return base.GetProperty("renlenix0SendToSSAS").StringValue;
+			}
+		}
+
+	}
+}

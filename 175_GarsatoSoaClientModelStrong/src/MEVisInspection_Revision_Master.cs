@@ -1,0 +1,71 @@
+using System;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Represents a MEVisInspectionRevisionMaster.
+	/// Generated on: 2023-11-15 12:15:06
+	/// 
+	/// </summary>
+	public class MEVisInspection_Revision_Master : Form
+	{
+		/// MEVisInspection_Revision_Master
+		public MEVisInspection_Revision_Master (Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+		{
+		}
+
+		/// 
+		/// The Renlenix0ValStatus property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValStatus Type: STRING
+		/// Descriptor :  This is the Odoo validation status
+		///	Length	: 64
+		///
+		public string Renlenix0ValStatus
+		{
+			get
+			{
+				// GetProperty uses this exact, case-sensitive name; a misspelled key compiles but
+				// fails at run time.
+				return base.GetProperty("renlenix0ValStatus").StringValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0ValDate property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0ValDate Type: DATE
+		/// Descriptor :  This is the Odoo validation date
+		///
+		public System.DateTime Renlenix0ValDate
+		{
+			get
+			{
+				// An unset validation date cannot come back as null, because DateTime is a value
+				// type; callers need their own check.
+				return base.GetProperty("renlenix0ValDate").DateValue;
+			}
+		}
+
+		/// 
+		/// The Renlenix0SendToSSAS property.
+		/// Generated on: 2023-11-15 12:15:21
+		///
+		/// renlenix0SendToSSAS Type: STRING
+		/// Descriptor :  This tells if the line has to be send to SSAS
+		///	Length	: 64
+		///
+		public string Renlenix0SendToSSAS
+		{
+			get
+			{
+				// The flag is a string rather than a bool, so the caller interprets which values
+				// mean send.
+				return base.GetProperty("renlenix0SendToSSAS").StringValue;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,22 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Common;
+using Garsato.Soa.Exceptions;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Siemens RuleSet<br></br>
+    /// Siemens RuleSet. The list of properties and associations of this class is at <A HREF = "/../../stylesheet/structure.html" target = "structure">class structure</a>.
+    /// </summary>
+	public class Renlenix0RuleSiemens : Renlenix0ruleset
+	{
+    
+	    /// <summary>
+		/// This constructor is used internally by the framework and should not be called by clients.
+	    /// </summary>	
+		public Renlenix0RuleSiemens( Garsato.Soa.Client.Model.SoaType type, string uid ) : 
+			                                base( type, uid)
+		{   
+		}
+	}
+}

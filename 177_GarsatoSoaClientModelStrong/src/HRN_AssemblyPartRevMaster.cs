@@ -1,0 +1,16 @@
+using System;
+
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Adds nothing to HRN_PartRevMaster; it exists so this server type maps to its own class.
+    /// </summary>
+    public class HRN_AssemblyPartRevMaster : HRN_PartRevMaster
+    {
+        public HRN_AssemblyPartRevMaster(Garsato.Soa.Client.Model.SoaType type, String uid) : base(type, uid)
+        {
+        }
+    }
+}

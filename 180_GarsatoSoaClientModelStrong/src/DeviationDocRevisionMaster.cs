@@ -1,0 +1,13 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Exceptions;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// A form with no extra properties.
+	/// </summary>
+	public class DeviationDocRevisionMaster : Form
+	{
+      public DeviationDocRevisionMaster( SoaType type, string uid) : base( type, uid ) {}
+	}
+}

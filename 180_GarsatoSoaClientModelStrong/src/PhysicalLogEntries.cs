@@ -1,0 +1,13 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Exceptions;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// A relation type with no extra properties.
+	/// </summary>
+	public class PhysicalLogEntries : ImanRelation
+	{
+      public PhysicalLogEntries( SoaType type, string uid) : base( type, uid ) {}
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using Garsato.Soa.Client.Model;
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// XRT object for NX0BookletRule
+	/// </summary>
+	public class NX0BookletRule : ImanRelation
+	{
+		#region Constructors
+
+		/// <summary>
+		/// A relation type with no properties of its own.
+		/// </summary>
+		public NX0BookletRule(SoaType type, System.String uid) :
+		 base(type, uid) {}
+		#endregion //Constructors
+
+
+	}
+}

@@ -1,0 +1,23 @@
+using Garsato.Soa.Common;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Master form of a commercial part revision.
+	/// </summary>
+	public class CommercialPart_Revision_Master : Form
+	{
+		public CommercialPart_Revision_Master(SoaType type, string uid) : base(type, uid){}
+
+		public int Source
+		{
+			get
+			{
+				// Returned as a raw integer code. It is not mapped to any meaning here.
+				return GetProperty("source").IntValue;
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using Garsato.Soa.Common;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Typed relation class. It adds nothing beyond ImanRelation.
+	/// </summary>
+	public class TC_part_quote_rel : ImanRelation
+	{
+		public TC_part_quote_rel(SoaType type, string uid) : base(type, uid){}
+
+	}
+}

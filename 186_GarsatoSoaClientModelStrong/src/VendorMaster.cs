@@ -1,0 +1,15 @@
+using Garsato.Soa.Common;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+	/// <summary>
+	/// Has no properties of its own beyond the base class.
+	/// </summary>
+	public class VendorMaster : POM_object
+	{
+		public VendorMaster(SoaType type, string uid) : base(type, uid){}
+
+	}
+}

@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Common;
+using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Model.LocalObjects;
+using Garsato.Soa.Internal.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Internal.Client.Soap;
+namespace Garsato.Services.Strong.Structuremanagement._2014_12.Effectivity
+{
+    /// <summary>
+    /// This namespace pins the effectivity schema.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/StructureManagement/2014-12/Effectivity")]
+    public interface Effectivity
+    {
+        ServiceData CreateOccurrenceEffectivities(CreateOccEffectivityInput[] Input);
+        /// <summary>
+        /// Release status effectivity is handled apart from occurrence effectivity.
+        /// </summary>
+        ServiceData CreateReleaseStatusEffectivity(ReleaseStatusEffectivityInput[] Input);
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+using Garsato.Soa;
+using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+
+namespace Garsato.Services.Strong.Structuremanagement._2015_10.Effectivity
+{
+    /// <summary>
+    /// Takes several effectivity components at once. The list defaults to an empty array.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/StructureManagement/2015-10/Effectivity")]
+	public class RemoveOccEffectivitiesInput
+    {
+		public BOMLine BomLine = null;
+		public Garsato.Soa.Client.Model.Strong.Effectivity[] EffectivityComponents = new Garsato.Soa.Client.Model.Strong.Effectivity[0];
+    }
+}

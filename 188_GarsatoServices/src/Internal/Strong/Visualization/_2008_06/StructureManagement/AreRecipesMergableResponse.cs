@@ -1,0 +1,17 @@
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Internal.Strong.Visualization._2008_06.StructureManagement
+{
+    /// <summary>
+    /// Mergability answers; check ServiceData for failures.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Visualization/2008-06/StructureManagement")]
+    public class AreRecipesMergableResponse
+    {
+        public ServiceData ServiceData;
+        public AreRecipesMergableOutput[] Output = new AreRecipesMergableOutput[0];
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Internal.Strong.Visualization._2008_06.StructureManagement
+{
+    /// <summary>
+    /// Chains resolved relative to ParentBomLine.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Visualization/2008-06/StructureManagement")]
+    public class OccurrenceChainList
+    {
+        public String ClientId = "";
+        public BOMLine ParentBomLine = null;
+        public OccurrenceChain[] OccurrenceList = new OccurrenceChain[0];
+    }
+}

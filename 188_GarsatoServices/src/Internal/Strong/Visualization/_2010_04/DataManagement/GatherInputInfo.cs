@@ -1,0 +1,24 @@
+using System;
+using System.Collections;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Services.Internal.Strong.Visualization._2008_06.DataManagement;
+
+namespace Garsato.Services.Internal.Strong.Visualization._2010_04.DataManagement
+{
+    /// <summary>
+    /// Gather request for one object. Item, ItemRev and ControlObj may be left null.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Visualization/2010-04/DataManagement")]
+    public class GatherInputInfo
+    {
+        public WorkspaceObject Id = null;
+        public Item Item = null;
+        public ItemRevision ItemRev = null;
+        public WorkspaceObject ControlObj = null;
+        [ParameterTypes(KeyType=typeof(System.String), ValueType=typeof(System.String))]
+        public Hashtable IdAdditionalInfo = new Hashtable();
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Internal.Strong.Visualization._2010_04.DataManagement
+{
+    /// <summary>
+    /// Control object of a markup, given by UID and name with extra string pairs.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Visualization/2010-04/DataManagement")]
+    public class GatherMarkupControlObject
+    {
+        public String Uid = "";
+        public String Name = "";
+        [ParameterTypes(KeyType=typeof(System.String), ValueType=typeof(System.String))]
+        public Hashtable AdditionalInfo = new Hashtable();
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Services.Internal.Strong.Visualization._2008_06.DataManagement;
+
+namespace Garsato.Services.Internal.Strong.Visualization._2010_04.DataManagement
+{
+    /// <summary>
+    /// Single sign-on endpoint and application id used when UseSso is set.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/Internal/Visualization/2010-04/DataManagement")]
+    public class GatherSsoInfo
+    {
+        public String LoginServiceUrl = "";
+        public String AppId = "";
+    }
+}

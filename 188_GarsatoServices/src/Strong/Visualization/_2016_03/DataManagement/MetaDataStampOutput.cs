@@ -1,0 +1,17 @@
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Services.Strong.Visualization._2016_03.DataManagement
+{
+    /// <summary>
+    ///  @generated - Remove this line to prevent this class from being updated.
+    /// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Visualization/2016-03/DataManagement")] 
+    public class MetaDataStampOutput
+    {
+        /// <summary>
+        ///  @generated
+        /// </summary>
+        public StampedObjectTicketInfo[] StampObjectTickets = new StampedObjectTicketInfo[0];
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections;
+using Garsato.Soa.Internal.Client.Parse;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Services.Strong.Visualization._2016_03.DataManagement
+{
+    /// <summary>
+    ///  @generated - Remove this line to prevent this class from being updated.
+    /// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/Visualization/2016-03/DataManagement")] 
+    public class MetaDataStampOutputResponse
+    {
+        public Garsato.Soa.Client.Model.ServiceData ServiceData;
+        /// <summary>
+        ///  @generated
+        /// </summary>
+        [ParameterTypes(KeyType = typeof(System.String),
+                        ValueType = typeof(MetaDataStampOutput))]
+        public System.Collections.Hashtable MetaDataStampOutputInfo = new System.Collections.Hashtable();
+    }
+}
