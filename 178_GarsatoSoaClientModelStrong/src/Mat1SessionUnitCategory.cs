@@ -3,6 +3,10 @@ using Garsato.Soa.Client.Model;
 
 namespace Garsato.Soa.Client.Model.Strong
 {
+    /// <summary>
+    /// Soa client model object Mat1SessionUnitCategory
+    /// <br>This Class defines SessionUnitCategory</br>
+    /// </summary>
     public partial class Mat1SessionUnitCategory : Mat1Units
     {
         /// <summary>

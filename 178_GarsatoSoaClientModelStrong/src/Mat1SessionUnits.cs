@@ -6,6 +6,10 @@ using Garsato.Soa.Client.Model;
 
 namespace Garsato.Soa.Client.Model.Strong
 {
+    /// <summary>
+    /// Soa client model object Mat1SessionUnits
+    /// <br>This Class defines SessionUnits</br>
+    /// </summary>
     public partial class Mat1SessionUnits : Mat1Units
     {
         public Mat1SessionUnits(SoaType type, string uid) : base(type, uid) {}

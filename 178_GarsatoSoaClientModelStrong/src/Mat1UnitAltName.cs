@@ -3,6 +3,10 @@ using Garsato.Soa.Client.Model;
 
 namespace Garsato.Soa.Client.Model.Strong
 {
+    /// <summary>
+    /// Soa client model object Mat1UnitAltName
+    /// <br>This Class defines UnitAltName</br>
+    /// </summary>
     public partial class Mat1UnitAltName : Mat1Units
     {
         public Mat1UnitAltName(SoaType type, string uid) : base(type, uid) {}

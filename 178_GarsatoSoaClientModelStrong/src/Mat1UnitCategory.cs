@@ -2,6 +2,10 @@ using Garsato.Soa.Client.Model;
 
 namespace Garsato.Soa.Client.Model.Strong
 {
+    /// <summary>
+    /// Soa client model object Mat1UnitCategory
+    /// <br>This Class defines UnitCategory</br>
+    /// </summary>
     public partial class Mat1UnitCategory : Mat1Units
     {
         /// <summary>

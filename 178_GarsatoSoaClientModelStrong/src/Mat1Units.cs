@@ -2,6 +2,10 @@ using Garsato.Soa.Client.Model;
 
 namespace Garsato.Soa.Client.Model.Strong
 {
+    /// <summary>
+    /// Soa client model object Mat1Units
+    /// <br>This Class defines Units</br>
+    /// </summary>
     public partial class Mat1Units : WorkspaceObject
     {
         /// <summary>

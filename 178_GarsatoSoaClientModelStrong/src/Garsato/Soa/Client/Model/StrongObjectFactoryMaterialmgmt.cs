@@ -837,21 +837,6 @@ namespace Garsato.Soa.Client.Model.Strong
     }
 
     /// <summary>
-    /// Soa client model object Mat1Units
-    /// <br>This Class defines Units</br>
-    /// </summary>
-    public class Mat1Units : POM_object
-    {
-        /// <summary>
-        /// Constructor for Mat1Units
-        /// </summary>
-        public Mat1Units(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
-        }
-    }
-
-    /// <summary>
     /// Soa client model object Mat1BaseUnit
     /// <br>This Class defines BaseUnit</br>
     /// </summary>
@@ -917,81 +902,6 @@ namespace Garsato.Soa.Client.Model.Strong
         public string Mat1DerivedUnitValueFormat
         {
             get { return GetProperty("mat1DerivedUnitValueFormat").StringValue; }
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1Substance
-    /// <br>This Class defines Substance</br>
-    /// </summary>
-    public class Mat1Substance : WorkspaceObject
-    {
-        /// <summary>
-        /// Constructor for Mat1Substance
-        /// </summary>
-        public Mat1Substance(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1SessionUnitCategory
-    /// <br>This Class defines SessionUnitCategory</br>
-    /// </summary>
-    public class Mat1SessionUnitCategory : POM_object
-    {
-        /// <summary>
-        /// Constructor for Mat1SessionUnitCategory
-        /// </summary>
-        public Mat1SessionUnitCategory(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1SessionUnits
-    /// <br>This Class defines SessionUnits</br>
-    /// </summary>
-    public class Mat1SessionUnits : POM_object
-    {
-        /// <summary>
-        /// Constructor for Mat1SessionUnits
-        /// </summary>
-        public Mat1SessionUnits(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1UnitAltName
-    /// <br>This Class defines UnitAltName</br>
-    /// </summary>
-    public class Mat1UnitAltName : POM_object
-    {
-        /// <summary>
-        /// Constructor for Mat1UnitAltName
-        /// </summary>
-        public Mat1UnitAltName(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1UnitCategory
-    /// <br>This Class defines UnitCategory</br>
-    /// </summary>
-    public class Mat1UnitCategory : POM_object
-    {
-        /// <summary>
-        /// Constructor for Mat1UnitCategory
-        /// </summary>
-        public Mat1UnitCategory(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
         }
     }
 
@@ -1070,36 +980,6 @@ namespace Garsato.Soa.Client.Model.Strong
         public double Mat1max_composition
         {
             get { return GetProperty("mat1max_composition").DoubleValue; }
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1UsesMaterial
-    /// <br>This Class defines UsesMaterial</br>
-    /// </summary>
-    public class Mat1UsesMaterial : ImanRelation
-    {
-        /// <summary>
-        /// Constructor for Mat1UsesMaterial
-        /// </summary>
-        public Mat1UsesMaterial(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1UsesSubstance
-    /// <br>This Class defines UsesSubstance</br>
-    /// </summary>
-    public class Mat1UsesSubstance : ImanRelation
-    {
-        /// <summary>
-        /// Constructor for Mat1UsesSubstance
-        /// </summary>
-        public Mat1UsesSubstance(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
         }
     }
 
@@ -1235,21 +1115,6 @@ namespace Garsato.Soa.Client.Model.Strong
             // The mass is read as a raw double with no unit applied. Read it together with
             // Mat1uom_tag.
             get { return GetProperty("mat1mass").DoubleValue; }
-        }
-    }
-
-    /// <summary>
-    /// Soa client model object Mat1SubstanceInfo
-    /// <br>This Class defines SubstanceInfo</br>
-    /// </summary>
-    public class Mat1SubstanceInfo : POM_object
-    {
-        /// <summary>
-        /// Constructor for Mat1SubstanceInfo
-        /// </summary>
-        public Mat1SubstanceInfo(Garsato.Soa.Client.Model.SoaType type, string uid)
-            : base(type, uid)
-        {
         }
     }
 }

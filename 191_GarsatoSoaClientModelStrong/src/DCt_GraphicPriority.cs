@@ -1,0 +1,13 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Strong class of the server type "DCt_GraphicPriority"; its getters are those of its subclasses.
+    /// </summary>
+    public class DCt_GraphicPriority : DC_Admin
+    {
+        public DCt_GraphicPriority(SoaType type, string uid) : base(type, uid) { }
+    }
+}

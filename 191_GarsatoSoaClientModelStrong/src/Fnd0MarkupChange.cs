@@ -1,0 +1,13 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Strong class of the server type "Fnd0MarkupChange"; its getters are those of its subclasses.
+    /// </summary>
+    public class Fnd0MarkupChange : POM_application_object
+    {
+        public Fnd0MarkupChange(SoaType type, string uid) : base(type, uid) { }
+    }
+}

@@ -1,0 +1,13 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Strong class of the server type "Part Revision Master"; its getters are those of its subclasses.
+    /// </summary>
+    public class Part_Revision_Master : Form
+    {
+        public Part_Revision_Master(SoaType type, string uid) : base(type, uid) { }
+    }
+}

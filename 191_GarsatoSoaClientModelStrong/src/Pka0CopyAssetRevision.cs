@@ -1,0 +1,13 @@
+using Garsato.Soa.Client;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Strong class of the server type "Pka0CopyAssetRevision"; its getters are those of its subclasses.
+    /// </summary>
+    public class Pka0CopyAssetRevision : Pka0DigitalAssetRevision
+    {
+        public Pka0CopyAssetRevision(SoaType type, string uid) : base(type, uid) { }
+    }
+}
