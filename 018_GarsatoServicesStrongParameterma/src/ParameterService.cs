@@ -1,4 +1,5 @@
 using System;
+using Garsato.Soa;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
