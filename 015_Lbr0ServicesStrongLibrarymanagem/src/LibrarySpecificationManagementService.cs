@@ -8,6 +8,8 @@ namespace Lbr0.Services.Strong.Librarymanagement
 	using Garsato.Soa.Client.Model.Strong;
 
 	/// <summary>
+	/// Entry point for the library specification operations; callers get an instance through
+	/// getService rather than constructing a stub directly.
 	/// This abstract base class provides .NET Soa Client bindings for the LibraryManagement-2014-10-LibrarySpecificationManagement service using the REST binding.
 	/// </summary>
 	public abstract class LibrarySpecificationManagementService : LibrarySpecificationManagement
@@ -21,6 +23,10 @@ namespace Lbr0.Services.Strong.Librarymanagement
 		/// </summary>
 		/// <param name="connection"> REST Binding: Garsato.Soa.Client.RestConnection</param>
 		/// <returns>LibrarySpecificationManagementService</returns>
+		/// <remarks>
+		/// Chooses the transport from the connection's binding name, compared case-insensitively,
+		/// so "rest" and "REST" both select the REST stub.
+		/// </remarks>
 		public static LibrarySpecificationManagementService getService(Connection connection)
 		{
 			// Same case-insensitive binding check as the other service factories; a null
@@ -140,6 +146,10 @@ namespace Lbr0.Services.Strong.Librarymanagement
 		/// <param name="GetSpecsInputs">The specifications</param>
 		/// <param name="ConfigContext">If Get Cascaded then use the configuration context.</param>
 		/// <returns>GetSpecificationsResponse</returns>
+		/// <remarks>
+		/// The configuration context applies to every entry in GetSpecsInputs; it is not set per
+		/// input.
+		/// </remarks>
 		public virtual GetSpecificationsResponse GetSpecifications(GetSpecificationsIn[] GetSpecsInputs, ConfigurationContext ConfigContext)
 		{
 			// Without an override this throws; the REST binding stub supplies the working call.
@@ -204,6 +214,10 @@ namespace Lbr0.Services.Strong.Librarymanagement
 		/// <param name="Specification">The specification</param>
 		/// <param name="Libraries">Libraries in which we want to attach specification.</param>
 		/// <returns>ServiceData</returns>
+		/// <remarks>
+		/// Attach and detach take a single specification and a set of libraries, so linking one
+		/// specification to many libraries needs only one request.
+		/// </remarks>
 		public virtual ServiceData AttachSpecificationToLibraries(Lbr0Specification Specification, Lbr0Library[] Libraries)
 		{
 			// Without an override this throws; the REST binding stub supplies the working call.

@@ -7,7 +7,7 @@ using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
 using Garsato.Soa.Internal.Client.Model;
-using Garsato.Soa.Internal.Client.Sender;
+using Garsato.Soa.Internal.Client;
 using Cfg0.Services.Strong.Configurator._2014_12.ConfiguratorManagement;
 
 namespace Cfg0.Services.Strong.Configurator

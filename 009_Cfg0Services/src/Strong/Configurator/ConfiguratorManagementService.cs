@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Garsato.Soa;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
