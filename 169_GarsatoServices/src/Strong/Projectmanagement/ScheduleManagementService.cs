@@ -227,7 +227,7 @@ namespace Garsato.Services.Strong.Projectmanagement
 		/// ScaleFactor is sent unvalidated; zero or negative values are left to the server to
 		/// reject.
 		/// </summary>
-		public abstract ServiceData ScaleScheduleNonInteractive(Schedule Schedule, double ScaleFactor, SchMgtOptions Options);
+		public abstract ServiceData ScaleScheduleNonInteractive(Schedule Schedule, double ScaleFactor, _2011_06.ScheduleManagement.SchMgtOptions Options);
 
 		/// <summary>
 		/// NewFinish selects whether NewDate is treated as the new finish date rather than the new

@@ -1,0 +1,3 @@
+namespace Garsato.Services.Strong.Cae._2012_02.SimulationProcessManagement
+{
+}

@@ -1,0 +1,3 @@
+namespace Garsato.Services.Strong.Core._2006_03.DataManagement
+{
+}

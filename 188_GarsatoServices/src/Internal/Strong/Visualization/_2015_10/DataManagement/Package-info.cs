@@ -1,0 +1,3 @@
+namespace Garsato.Services.Internal.Strong.Visualization._2015_10.DataManagement
+{
+}
