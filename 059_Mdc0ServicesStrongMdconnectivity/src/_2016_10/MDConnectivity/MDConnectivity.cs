@@ -24,11 +24,13 @@ namespace Mdc0.Services.Strong.Mdconnectivity._2016_10.MDConnectivity
 
 		/// <summary>
 		/// Service-side errors.
+		/// Not initialized, so it stays null until the response is filled.
 		/// </summary>
         public Garsato.Soa.Client.Model.ServiceData ServiceData;
 
 		/// <summary>
 		/// Array of the FindConnectionsOnPortOutput2 for all the connected port along with service-side errors.
+		/// Defaults to empty so callers can iterate without a null check.
 		/// </summary>
         public FindConnectionsOnPortOutput2[] Results = new FindConnectionsOnPortOutput2[0];
     }
@@ -41,11 +43,14 @@ namespace Mdc0.Services.Strong.Mdconnectivity._2016_10.MDConnectivity
 
 		/// <summary>
 		/// A client assigned string identifier to uniquely identify this input.
+		/// An arbitrary ID supplied by caller used to relate input and output.
 		/// </summary>
         public System.String ClientId = "";
 
 		/// <summary>
 		/// The reference to the corresponding input element.
+		/// ConditionalElement filter. Relationships for every element 
+		/// group to which this element belongs would be returned.
 		/// </summary>
         public Mdl0ConditionalElement ConditionalElement = null;
 
@@ -68,11 +73,15 @@ namespace Mdc0.Services.Strong.Mdconnectivity._2016_10.MDConnectivity
 
 		/// <summary>
 		/// An array containing ordered element group for the given input condition element.
+		/// Element Groups for which the input element
+		/// has a belongs_to relationship.
 		/// </summary>
         public Mdc0OrderedElementGroup[] OrderedElemGroup = new Mdc0OrderedElementGroup[0];
 
 		/// <summary>
 		/// An array containing conditional element group for the given input structure.
+		/// Element Groups for which the input element
+		/// has a belongs_to relationship.
 		/// </summary>
         public Mdc0ConditionalElementGroup[] ConditionalElemGroup = new Mdc0ConditionalElementGroup[0];
 
@@ -83,6 +92,7 @@ namespace Mdc0.Services.Strong.Mdconnectivity._2016_10.MDConnectivity
     }
 	/// <summary>
         /// This is a container object for an array of all service side errors and output containing ordered element group and conditional element group for the requested structure.
+        /// This response structure wraps QueryParentElementGroup2.
         /// </summary>
     [XMLNamespace("http://mdc0.com/Schemas/MDConnectivity/2016-10/MDConnectivity")]
     public class GetParentElementGroupResponse 
@@ -90,11 +100,13 @@ namespace Mdc0.Services.Strong.Mdconnectivity._2016_10.MDConnectivity
 
 		/// <summary>
 		/// Service-side errors.
+		/// Null until populated from the server reply.
 		/// </summary>
         public Garsato.Soa.Client.Model.ServiceData ServiceData;
 
 		/// <summary>
 		/// An array of all service side errors and GetParentElementGroupOutput having ordered element group, conditional element group and attribute values for the requested input.
+		/// Empty by default; each entry's ClientId relates it back to its input.
 		/// </summary>
         public GetParentElementGroupOutput[] Output = new GetParentElementGroupOutput[0];
     }

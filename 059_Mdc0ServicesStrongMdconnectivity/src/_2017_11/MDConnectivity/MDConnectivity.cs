@@ -14,25 +14,6 @@ using Mdc0.Services.Strong.Mdconnectivity._2014_10.MDConnectivity;
 
 namespace Mdc0.Services.Strong.Mdconnectivity._2017_11.MDConnectivity
 {
-		/// <summary>
-       /// This structure is used to create the 'Element group' in which this structure will receive inputs of  Element groups which are need to create/update on Garsato.
-       /// Element groups are made up of ordered and conditional element groups. An ordered element group is a path in the logical networkwithout branches such as a conductor of electrical signal, or conductor for AC or DC power. An ordered group can contain ordered groups and/or conditional groups.
-       /// </summary>
-    [XMLNamespace("http://mdc0.com/Schemas/MDConnectivity/2017-11/MDConnectivity")]
-    public class ElementGroupInputInfo2 
-    {
-
-		/// <summary>
-		/// This holds conditional element group information.
-		/// </summary>
-        public ConditionalElementGroupInfo ConditionalElementGroups = new ConditionalElementGroupInfo();
-
-		/// <summary>
-        /// This holds list of OrderedElementGroupInfo data.
-       /// </summary>
-        public OrderedElementGroupInfo2[] OrderedElementGroups = new OrderedElementGroupInfo2[0];
-    }
-
     /// <summary>
     /// The 2017-11 operations take new input types but return the 2014-10 response types. Code that
     /// already reads ElementGroupResponse or CreateOrUpdateModelElementsResponse works unchanged

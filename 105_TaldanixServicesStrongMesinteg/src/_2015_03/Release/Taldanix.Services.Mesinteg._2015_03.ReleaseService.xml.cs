@@ -41,11 +41,4 @@ namespace Taldanix.Services.Strong.Mesinteg._2015_03.Release
 
         public Garsato.Soa.Client.Model.ModelObject UpdatedRevRule = null;
     }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://taldanix.com/Schemas/MESInteg/2015-03/Release")]
-    public interface Release
-    {
-
-        SetExecutionIdAndRevRuleResponse SetExecutionIdAndRevisionRule(SetExecutionIdAndRevRuleInput Input);
-    }
 }

@@ -8,6 +8,8 @@ namespace Taldanix.Services.Strong.Mesinteg._2015_10.Release
     {
         /// <summary>
         /// Execute TCXML Export using specified input.
+        /// Returns the 2014-12 response type, so callers can handle the results of every export
+        /// version the same way.
         /// </summary>
         /// <param name="Input">Accepts additional options like portable and an option to do SWIM query to find the stage and SignOff of each CP item for specified release item revisions.</param>
         /// <returns>

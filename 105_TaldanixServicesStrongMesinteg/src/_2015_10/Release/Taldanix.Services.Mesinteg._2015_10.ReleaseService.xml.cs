@@ -36,15 +36,4 @@ namespace Taldanix.Services.Strong.Mesinteg._2015_10.Release
         /// </summary>
         public global::Taldanix.Services.Strong.Mesinteg._2014_12.Release.ExportInfo ExportInfo = new global::Taldanix.Services.Strong.Mesinteg._2014_12.Release.ExportInfo();
     }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://taldanix.com/Schemas/MESInteg/2015-10/Release")]
-    public interface Release
-    {
-
-        /// <summary>
-        /// Returns the 2014-12 response type, so callers can handle the results of every export
-        /// version the same way.
-        /// </summary>
-        Taldanix.Services.Strong.Mesinteg._2014_12.Release.ExecutionDataExportResponse ExecutionDataExport2(ExecutionDataExportInputData2[] Input);
-    }
 }

@@ -49,14 +49,4 @@ namespace Taldanix.Services.Strong.Mesinteg._2016_09.Release
 
         public Credentials UserCredentials = new Credentials();
     }
-
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://taldanix.com/Schemas/MESInteg/2016-09/Release")]
-    public interface Release
-    {
-
-        Taldanix.Services.Strong.Mesinteg._2013_05.Release.CreateReleaseUpdatePackageResponse CreateReleaseUpdatePackage2(Taldanix.Services.Strong.Mesinteg._2016_09.Release.CreateReleaseUpdatePackageInput[] Input);
-
-        Taldanix.Services.Strong.Mesinteg._2014_12.Release.ExecutionDataExportResponse ExecutionDataExport3(Taldanix.Services.Strong.Mesinteg._2016_09.Release.ExecutionDataExportInputData3[] Input);
-    }
 }

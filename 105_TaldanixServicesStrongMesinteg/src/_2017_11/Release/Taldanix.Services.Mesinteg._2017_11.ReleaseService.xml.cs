@@ -28,11 +28,4 @@ namespace Taldanix.Services.Strong.Mesinteg._2017_11.Release
         [Garsato.Soa.Internal.Client.Parse.ParameterTypes(KeyType = typeof(string), ValueType = typeof(Taldanix.Services.Strong.Mesinteg._2017_11.Release.ExecutionStatusPropInfo))]
         public System.Collections.Hashtable StatusMap = new System.Collections.Hashtable();
     }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://taldanix.com/Schemas/MESInteg/2017-11/Release")]
-    public interface Release
-    {
-
-        Taldanix.Services.Strong.Mesinteg._2017_11.Release.WorkOrderStatusResponse FindWorkOrderStatusProps(Garsato.Soa.Client.Model.ModelObject[] OrderCCs);
-    }
 }
