@@ -1,0 +1,14 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Sollevo.Services.Strong.Configfiltercriteria._2013_05.EffectivityManagement
+{
+	/// <summary>
+	/// Returned by GetEffectivityDisplayString; partial errors are reported in ServiceData and not thrown.
+	/// </summary>
+	[XMLNamespace("http://sollevo.com/Schemas/ConfigFilterCriteria/2013-05/EffectivityManagement")] 
+	public class EffectivityDisplayStringResponse
+	{
+		public ServiceData ServiceData;
+	}
+}
