@@ -11,6 +11,12 @@ namespace Garsato.Services.Strong.Productionmanagement
 	/// <summary>
 	/// Stub implementation of the MeasurementDataLoad service
 	/// </summary>
+	/// <remarks>
+	/// Base for the measurement data load proxy. It covers both the 2007-06 and the 2011-06
+	/// releases of the load interface, so callers need one object for either set of operations.
+	/// Every operation in this base class is abstract. Only an override in the object returned by
+	/// getService does real work, so create instances through getService, not by subclassing ad hoc.
+	/// </remarks>
 	public abstract class MeasurementDataLoadService
 	  : _2007_06.MeasurementDataLoad.MeasurementDataLoad, _2011_06.MeasurementDataLoad.MeasurementDataLoad
 	{
@@ -26,9 +32,16 @@ namespace Garsato.Services.Strong.Productionmanagement
 		/// <exception cref="ArgumentOutOfRangeException">
 		/// An <see cref="ArgumentOutOfRangeException"/> is thrown if the connection binding is not supported.
 		/// </exception>
+		/// <remarks>
+		/// Returns the REST stub when the connection's binding name matches the REST constant. Both
+		/// sides are upper-cased first, so the match ignores case. Any other binding throws
+		/// ArgumentOutOfRangeException. A null connection or a null Binding fails with
+		/// NullReferenceException before that check runs.
+		/// </remarks>
 		public static MeasurementDataLoadService getService(Connection connection)
 		{
 			// Only REST gives a stub; any other binding throws ArgumentOutOfRangeException.
+			// Upper-casing both strings makes "rest", "Rest" and "REST" all select the REST stub.
 			if (connection.Binding.ToUpper().Equals(SoaConstants.REST.ToUpper()))
 			{
 				return new MeasurementDataLoadRestBindingStub(connection);
@@ -136,6 +149,10 @@ namespace Garsato.Services.Strong.Productionmanagement
 		/// <param name="DbName">
 		/// An array of Database Names (Optional). If DatabaseNames are provided then the given LinkName will be validated with the nodes of the database and PDM_DatabaseTables will be created for the selected Database.
 		/// </param>
+		/// <remarks>
+		/// This 2011-06 operation takes the user name and password as plain string arguments. They
+		/// travel as part of the request, like every other argument.
+		/// </remarks>
 		public abstract _2011_06.MeasurementDataLoad.CreateLinkNameInfoResponse CreateLinkNames(
 			String LinkName, String UserName, String PassWord, String DbName);
 
@@ -172,6 +189,10 @@ namespace Garsato.Services.Strong.Productionmanagement
 		/// <param name="OldLinkName">
 		/// Existing LinkName for which table map need to be updated or copied. This input can be left blank.This OldLinkName should be already created. This is optional input and if specified then the existing LinkName will be copied to the new LinkName that is specified in the input.If only the OldLinkName is specified and the new LinkName is not specified then the TableMaps on the existing LinkName will be updated if any other inputs are also provided. 
 		/// </param>
+		/// <remarks>
+		/// UpdateTables and OldLinkName are passed as strings. How the server reads them is decided
+		/// on the server side, not here.
+		/// </remarks>
 		public abstract _2011_06.MeasurementDataLoad.PopulateLinkTablesResponse PopulateLinkTables(
 			String PlantId, String DbName, String UserName, String LinkName, String TargetDbType, String ServerName,
 			String UpdateTables, String OldLinkName);
