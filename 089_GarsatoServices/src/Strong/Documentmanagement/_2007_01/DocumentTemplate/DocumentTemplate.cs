@@ -148,4 +148,17 @@ namespace Garsato.Services.Strong.Documentmanagement._2007_01.DocumentTemplate
 		/// </summary>
 		public GetTemplateOutput[] Output = new GetTemplateOutput[]{};
 	}
+	/// <summary>
+	/// Document Template Service finds the templates that match the application, version and
+	/// template type asked for.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/DocumentManagement/2007-01/DocumentTemplate")]
+	public interface DocumentTemplate
+	{
+		/// <summary>
+		/// Returns the templates that match the input, each with a ticket to its file and a Dataset
+		/// that has the new file attached in the specified relation.
+		/// </summary>
+		GetTemplatesResponse GetTemplates(GetTemplateInput Input);
+	}
 }

@@ -294,4 +294,26 @@ namespace Garsato.Services.Strong.Documentmanagement._2008_06.DocumentControl
 		/// </summary>
 		public PostCreateInfo[] Output = new PostCreateInfo[]{};
 	}
+	/// <summary>
+	/// Document Control Service: check-in files, check-in mode and post-create handling.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/DocumentManagement/2008-06/DocumentControl")]
+	public interface DocumentControl
+	{
+		/// <summary>
+		/// Returns, for each input ItemRevision, the datasets and file tickets of the additional files
+		/// to be committed at check-in.
+		/// </summary>
+		GetAdditionalFilesForCheckinOutputsResponse GetAdditionalFilesForCheckin(GetAdditionalFilesForCheckinInputs[] Inputs);
+		/// <summary>
+		/// Creates new transaction folders in which to place the file(s) that need to be committed
+		/// to datasets associated with the ItemRevision specified as input.
+		/// </summary>
+		PostCreateResponse PostCreate(PostCreateInputs[] Input);
+		/// <summary>
+		/// Returns the check-in mode and the file names populated during the checkout operation for
+		/// each input ItemRevision.
+		/// </summary>
+		GetCheckinModeAndFilesOutputsResponse GetCheckinModeAndFiles(ItemRevision[] Inputs);
+	}
 }

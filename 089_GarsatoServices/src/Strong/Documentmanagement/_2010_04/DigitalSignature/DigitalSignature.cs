@@ -67,4 +67,14 @@ namespace Garsato.Services.Strong.Documentmanagement._2010_04.DigitalSignature
 		/// </summary>
 		public Dataset BasedDataset = null;
 	}
+	/// <summary>
+	/// DigitalSignature Service saves the digital signature of a signed Dataset.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/DocumentManagement/2010-04/DigitalSignature")]
+	public interface DigitalSignature
+	{
+		/// <deprecated>As of Garsato 10.1, this operation has no code behind and not being used.</deprecated>
+		[System.Obsolete("As of Garsato 10.1, this operation has no code behind and not being used.", false)]
+		DigtalSigningSaveResponse DigitalSigningSave(DigitalSignSaveInput SaveInput);
+	}
 }

@@ -192,4 +192,16 @@ namespace Garsato.Services.Strong.Documentmanagement._2010_04.LaunchDefinition
 		[ParameterTypes(KeyType=typeof(string), ValueType=typeof(string))]
 		public System.Collections.Hashtable AdditionalInfo = new System.Collections.Hashtable();
 	}
+	/// <summary>
+	/// LaunchDefinition Service returns the Xml launch definition for the selected objects.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/DocumentManagement/2010-04/LaunchDefinition")]
+	public interface LaunchDefinition
+	{
+		/// <summary>
+		/// Returns the Xml launch definition of the operation for the selected inputs, built from
+		/// the server, session and user agent information.
+		/// </summary>
+		LaunchDefinitionResponse GetLaunchDefinition(string Operation, LDSelectedInputInfo[] SelectedInputs, ServerInfo ServerInfo, SessionInfo SessionInfo, UserAgentDataInfo UserAgentData);
+	}
 }

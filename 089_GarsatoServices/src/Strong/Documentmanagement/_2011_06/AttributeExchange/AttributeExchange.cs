@@ -112,4 +112,19 @@ namespace Garsato.Services.Strong.Documentmanagement._2011_06.AttributeExchange
 		/// </summary>
 		public ResolveAndSetResult[] ResolvedAndSetResults = new ResolveAndSetResult[]{};
 	}
+	/// <summary>
+	/// AttributeExchange Service resolves attribute mappings and gets or sets the mapped properties.
+	/// </summary>
+	[XMLNamespace("http://garsato.com/Schemas/DocumentManagement/2011-06/AttributeExchange")]
+	public interface AttributeExchange
+	{
+		/// <summary>
+		/// Resolves the attribute mappings of each Dataset and gets the mapped property values.
+		/// </summary>
+		ResolveAttrMappingsAndGetPropertiesResponse ResolveAttrMappingsAndGetProperties(ResolveAttrMappingsAndGetPropertiesInfo[] Info);
+		/// <summary>
+		/// Resolves the attribute mappings of each Dataset and sets the mapped property values.
+		/// </summary>
+		ResolveAttrMappingsAndSetPropertiesResponse ResolveAttrMappingsAndSetProperties(ResolveAttrMappingsAndSetPropertiesInfo[] Info);
+	}
 }
