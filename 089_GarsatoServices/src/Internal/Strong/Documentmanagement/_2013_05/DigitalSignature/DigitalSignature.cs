@@ -3,6 +3,8 @@ namespace Garsato.Services.Internal.Strong.Documentmanagement._2013_05.DigitalSi
 	using Garsato.Soa.Internal.Client.Parse;
 	using ServiceData = Garsato.Soa.Client.Model.ServiceData;
 	using Dataset = Garsato.Soa.Client.Model.Strong.Dataset;
+	using DigtalSigningSaveResponse = Garsato.Services.Strong.Documentmanagement._2010_04.DigitalSignature.DigtalSigningSaveResponse;
+	using DigitalSignSaveInput = Garsato.Services.Strong.Documentmanagement._2010_04.DigitalSignature.DigitalSignSaveInput;
 	using DigitalSignatureService = Garsato.Services.Internal.Strong.Documentmanagement.DigitalSignatureService;
 	
 	/// <summary>
@@ -46,6 +48,11 @@ namespace Garsato.Services.Internal.Strong.Documentmanagement._2013_05.DigitalSi
 	[XMLNamespace("http://garsato.com/Schemas/Internal/DocumentManagement/2013-05/DigitalSignature")]
 	public interface DigitalSignature
 	{
+		/// <summary>
+		/// Update DigitalSignature for a Dataset Signed using DigitalSignature Service and Update
+		/// Digital Signature on Electronic Sign Tool   Since 10.1 Create_flag contol Object been Obsoleted.
+		/// </summary>
+		DigtalSigningSaveResponse DigitalSigningSaveTool(DigitalSignSaveInput SaveInput);
 		/// <summary>
 		/// Update dataset's (which signed with multisign)latest digital signature with "invalidate" 
 		/// value. It is expected that the dataset has an attachment indicating the dataset has multiple
