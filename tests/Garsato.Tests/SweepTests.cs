@@ -48,10 +48,10 @@ namespace Garsato.Tests
                     failures.Add(service.FullName + ".getService: " + e.InnerException);
                     continue;
                 }
-                foreach (MethodInfo operation in service.GetInterfaces().SelectMany(i => i.GetMethods()))
+                foreach (MethodInfo operation in service.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !m.IsSpecialName))
                 {
                     calls++;
-                    string name = service.FullName + "." + operation.Name + " (" + operation.DeclaringType.FullName + ")";
+                    string name = service.FullName + "." + operation.Name;
                     try
                     {
                         object result = operation.Invoke(stub, operation.GetParameters().Select(p => DefaultOf(p.ParameterType)).ToArray());
