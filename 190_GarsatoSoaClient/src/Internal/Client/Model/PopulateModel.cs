@@ -98,7 +98,7 @@ namespace Garsato.Soa.Internal.Client.Model
             return data;
         }
 
-        internal static ErrorValue[] ReadErrors(JArray errors)
+        private static ErrorValue[] ReadErrors(JArray errors)
         {
             if (errors == null)
             {
