@@ -37,6 +37,11 @@ namespace Example
             BranchFoundationService branches = BranchFoundationService.getService(connection);
             GetPromoteBranchCandidatesResponse candidates = branches.GetPromoteBranchCandidates(new[] { new GetPromoteBranchCandidatesInfo { ClientID = "example", VersionObjects = objects } });
             Print("GetPromoteBranchCandidates", candidates.ServiceData);
+
+            if (Environment.GetEnvironmentVariable("GARSATO_FCC_VOLUME") != null)
+            {
+                FileCache.Run("docs/hello.txt", "fcc/download");
+            }
             return 0;
         }
 
