@@ -38,6 +38,8 @@ namespace Example
             GetPromoteBranchCandidatesResponse candidates = branches.GetPromoteBranchCandidates(new[] { new GetPromoteBranchCandidatesInfo { ClientID = "example", VersionObjects = objects } });
             Print("GetPromoteBranchCandidates", candidates.ServiceData);
 
+            ModelEvents.Run("server1");
+
             if (Environment.GetEnvironmentVariable("GARSATO_FCC_VOLUME") != null)
             {
                 FileCache.Run("docs/hello.txt", "fcc/download");
