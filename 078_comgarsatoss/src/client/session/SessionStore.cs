@@ -148,7 +148,8 @@ namespace com.garsato._ss.client.session {
 				// The first stored entry whose URL equals the target is returned, so later
 				// duplicates are never seen.
 				for (int i = 0; i < sessions.Length; i++) {
-					Uri loginURI = new Uri(sessions[i].getLoginURL());
+					string storedURL = sessions[i].getLoginURL();
+					Uri loginURI = new Uri(storedURL.EndsWith("/") ? storedURL.Substring(0, storedURL.Length - 1) : storedURL);
 					if (targetURI.Equals(loginURI)) {
 						OsUtil.info("(" + loginURL + ") MATCHES " + loginURI);
 						return sessions[i];
