@@ -19,9 +19,15 @@ namespace Example
     {
         public static int Main(string[] args)
         {
+            if (args.Length == 5 && args[0] == "sso")
+            {
+                SingleSignOn.Run(args[1], args[2], args[3], args[4]);
+                return 0;
+            }
             if (args.Length < 2)
             {
                 Console.Error.WriteLine("usage: Example.exe <server url> <uid> [<uid> ...]");
+                Console.Error.WriteLine("       Example.exe sso <sign-in service url> <user> <password> <application id>");
                 return 2;
             }
             Connection connection = new RestConnection(args[0]);
