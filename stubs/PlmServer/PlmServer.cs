@@ -19,18 +19,16 @@ namespace PlmServer
     /// objects its properties refer to), an unknown one as a partial error. An operation listed under
     /// "faults" is answered with a fault carrying that message.
     /// </summary>
-    public class PlmServer
+    public class PlmServer : Stubs.LoopbackServer
     {
-        private readonly HttpListener listener = new HttpListener();
         private readonly JObject objects;
         private readonly JObject faults;
 
-        public PlmServer(int port, string objectsFile)
+        public PlmServer(int port, string objectsFile) : base(port)
         {
             JObject file = JObject.Parse(File.ReadAllText(objectsFile));
             objects = file["objects"] as JObject ?? new JObject();
             faults = file["faults"] as JObject ?? new JObject();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
         public static void Main(string[] args)
@@ -46,35 +44,7 @@ namespace PlmServer
             Thread.Sleep(Timeout.Infinite);
         }
 
-        public void Start()
-        {
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            listener.Close();
-        }
-
-        private void Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception) when (!listener.IsListening)
-                {
-                    return;
-                }
-                ThreadPool.QueueUserWorkItem(_ => Answer(context));
-            }
-        }
-
-        private void Answer(HttpListenerContext context)
+        protected override void Answer(HttpListenerContext context)
         {
             JObject reply;
             string[] path = context.Request.Url.AbsolutePath.Trim('/').Split('/');

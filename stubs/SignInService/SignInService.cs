@@ -24,21 +24,19 @@ namespace SignInService
     /// The values of the service's own kinds are structs naming their kind in a "type" member:
     /// {type: "locale", name}, {type: "SSOAppToken" | "SSOToken", appID, token}.
     /// </summary>
-    public class SignInService
+    public class SignInService : Stubs.LoopbackServer
     {
-        private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, string[]> users = new Dictionary<string, string[]>();
         private readonly ConcurrentDictionary<string, string> sessions = new ConcurrentDictionary<string, string>();
 
         /// <param name="users">each "name:password" or "name:password:locale" (en-US when not given)</param>
-        public SignInService(int port, IEnumerable<string> users)
+        public SignInService(int port, IEnumerable<string> users) : base(port)
         {
             foreach (string user in users)
             {
                 string[] parts = user.Split(':');
                 this.users[parts[0]] = new[] { parts[1], parts.Length > 2 ? parts[2] : "en-US" };
             }
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
         public static void Main(string[] args)
@@ -54,35 +52,7 @@ namespace SignInService
             Thread.Sleep(Timeout.Infinite);
         }
 
-        public void Start()
-        {
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            listener.Close();
-        }
-
-        private void Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = listener.GetContext();
-                }
-                catch (Exception) when (!listener.IsListening)
-                {
-                    return;
-                }
-                ThreadPool.QueueUserWorkItem(_ => Answer(context));
-            }
-        }
-
-        private void Answer(HttpListenerContext context)
+        protected override void Answer(HttpListenerContext context)
         {
             string body;
             using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
