@@ -6,7 +6,7 @@ namespace Garsato.Soa.Client.Model.Strong
     /// <summary>
     /// Strong class of the server type "StructureContext"; its getters are those of its subclasses.
     /// </summary>
-    public class StructureContext : Folder
+    public class StructureContext : CCObject
     {
         public StructureContext(SoaType type, string uid) : base(type, uid) { }
     }
