@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using Att0.Services.Strong.Attrtargetmgmt;
 using Att0.Services.Strong.Attrtargetmgmt._2018_11.AttributeTargetManagement;
+using com.garsato.ss;
+using Garsato.Schemas.Soa._2006_03.Exceptions;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
@@ -21,7 +23,15 @@ namespace Example
         {
             if (args.Length == 5 && args[0] == "sso")
             {
-                SingleSignOn.Run(args[1], args[2], args[3], args[4]);
+                try
+                {
+                    SingleSignOn.Run(args[1], args[2], args[3], args[4]);
+                }
+                catch (SSOException e)
+                {
+                    Console.Error.WriteLine("Single sign-on failed: " + e.Message);
+                    return 1;
+                }
                 return 0;
             }
             if (args.Length < 2)
@@ -36,13 +46,23 @@ namespace Example
             StrongObjectFactoryBhv0branchfoundation.Init();
             WorkspaceObject[] objects = args.Skip(1).Select(uid => new WorkspaceObject(new SoaType("WorkspaceObject"), uid)).ToArray();
 
-            AttributeTargetManagementService attributes = AttributeTargetManagementService.getService(connection);
-            GetAttributeComplexDataResp complex = attributes.GetAttributeComplexData(objects.Select(o => new GetAttributeComplexDataIn { ClientId = o.Uid, ObjectToRetrieve = o }).ToArray());
-            Print("GetAttributeComplexData", complex.ServiceData);
+            string operation = "GetAttributeComplexData";
+            try
+            {
+                AttributeTargetManagementService attributes = AttributeTargetManagementService.getService(connection);
+                GetAttributeComplexDataResp complex = attributes.GetAttributeComplexData(objects.Select(o => new GetAttributeComplexDataIn { ClientId = o.Uid, ObjectToRetrieve = o }).ToArray());
+                Print(operation, complex.ServiceData);
 
-            BranchFoundationService branches = BranchFoundationService.getService(connection);
-            GetPromoteBranchCandidatesResponse candidates = branches.GetPromoteBranchCandidates(new[] { new GetPromoteBranchCandidatesInfo { ClientID = "example", VersionObjects = objects } });
-            Print("GetPromoteBranchCandidates", candidates.ServiceData);
+                operation = "GetPromoteBranchCandidates";
+                BranchFoundationService branches = BranchFoundationService.getService(connection);
+                GetPromoteBranchCandidatesResponse candidates = branches.GetPromoteBranchCandidates(new[] { new GetPromoteBranchCandidatesInfo { ClientID = "example", VersionObjects = objects } });
+                Print(operation, candidates.ServiceData);
+            }
+            catch (ServiceException e)
+            {
+                Console.Error.WriteLine(operation + " failed: " + e.Message);
+                return 1;
+            }
 
             ModelEvents.Run("server1");
 

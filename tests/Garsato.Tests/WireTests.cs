@@ -9,12 +9,13 @@ using Att0.Services.Strong.Attrtargetmgmt;
 using Att0.Services.Strong.Attrtargetmgmt._2018_06.AttributeTargetManagement;
 using Garsato.Schemas.Soa._2006_03.Exceptions;
 using Garsato.Services.Strong.Translation;
-using Garsato.Services.Strong.Translation._2007_06.TranslationManagement;
 using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
 using Garsato.Soa.Internal.Client.Parse;
 using Newtonsoft.Json.Linq;
+using Welvalix.Services.Strong.Branchfoundation;
+using Welvalix.Services.Strong.Branchfoundation._2017_11.BranchFoundation;
 using Xunit;
 
 namespace Garsato.Tests
@@ -117,15 +118,15 @@ namespace Garsato.Tests
         }
 
         [Fact]
-        public void AServerFaultIsRethrownByTheStubAsServiceException()
+        public void AServerFaultReachesTheCallerOfAStubWithoutItsOwnCheckAsServiceException()
         {
-            JObject objects = JObject.Parse("{\"objects\": {}, \"faults\": {\"Translation-2007-06-TranslationManagement/CreateTranslationRequest\": \"No translator is free.\"}}");
+            JObject objects = JObject.Parse("{\"objects\": {}, \"faults\": {\"BranchFoundation-2017-11-BranchFoundation/GetPromoteBranchCandidates\": \"branch service is down\"}}");
             using (PlmServerFixture server = PlmServerFixture.WithFile(objects))
             {
-                TranslationManagementService service = TranslationManagementService.getService(new RestConnection(server.Url));
+                BranchFoundationService service = BranchFoundationService.getService(new RestConnection(server.Url));
 
-                ServiceException e = Assert.Throws<ServiceException>(() => service.CreateTranslationRequest(new CreateTranslationRequestArgs[0]));
-                Assert.Equal("No translator is free.", e.Message);
+                ServiceException e = Assert.Throws<ServiceException>(() => service.GetPromoteBranchCandidates(new GetPromoteBranchCandidatesInfo[0]));
+                Assert.Equal("branch service is down", e.Message);
             }
         }
 

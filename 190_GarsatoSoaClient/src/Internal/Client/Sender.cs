@@ -15,7 +15,7 @@ namespace Garsato.Soa.Internal.Client
     /// <summary>
     /// Carries every operation of a connection to the server: the arguments go out as JSON named by
     /// the interface method's parameters, with the request id on top of the stack, and the reply comes
-    /// back as the operation's return type. A server fault is returned as a ServiceException, not thrown.
+    /// back as the operation's return type. A server fault is thrown as a ServiceException with the server's message.
     /// </summary>
     public class Sender
     {
@@ -77,7 +77,7 @@ namespace Garsato.Soa.Internal.Client
             JObject fault = response["fault"] as JObject;
             if (fault != null)
             {
-                return new ServiceException((string)fault["message"]);
+                throw new ServiceException((string)fault["message"]);
             }
             return wire.ReadResponse(operation.ReturnType, response["serviceData"] as JObject, response["output"]);
         }
