@@ -229,12 +229,14 @@ int TcMem_SendNoAck(const unsigned char *data)
     return take(data);
 }
 
-/* The whole request in one message: the header block, then (in the same NUL-terminated text,
-   after the blank line) the body; the response follows EOF without instructions. */
+/* The whole request in one message: the header block up to its NUL, then the body up to the
+   next NUL, read as a body chunk is; the response follows EOF without instructions. */
 int TcMem_Send(const unsigned char *data)
 {
     int n = take(data);
-    if (n >= 0) complete_request = 1;
+    if (n < 0) return n;
+    phase = BODY;
+    if ((n = take(data + n + 1)) >= 0) complete_request = 1;
     return n;
 }
 
@@ -247,11 +249,6 @@ int TcMem_SendEOF(void)
         phase = BODY;
         instruction = SEND_BODY;
         return 0;
-    }
-    if (complete_request) {
-        char op[8];
-        const char *rest = header("Operation-Name", op, sizeof op);
-        if (rest && !append(&body, rest, strlen(rest))) return fail(ERR_OUT_OF_MEMORY, "out of memory", NULL);
     }
     if ((status = handle()) < 0) return status;
     phase = RESPONSE;

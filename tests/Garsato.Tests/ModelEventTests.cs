@@ -39,6 +39,18 @@ namespace Garsato.Tests
         }
 
         [Fact]
+        public void AStringBodyIsSentWithTheHeaders()
+        {
+            TcMEMRequest.Init();
+            TcMEMRequest request = new TcMEMRequest();
+            request.SetHeader("Service-Name", "TcMEMRequest");
+            request.SetHeader("Operation-Name", "getStatus");
+            request.SetHeader("Log-Correlation-ID", "TcMEMNetBindings.getStatus");
+            request.SetBody("hello");
+            Assert.Equal("hello", request.Execute());
+        }
+
+        [Fact]
         public void RegisterClientListsTheClientsOfTheServer()
         {
             Registered("a");
