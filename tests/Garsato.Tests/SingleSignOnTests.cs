@@ -1,12 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using com.garsato._ss.client.login;
 using com.garsato._ss.client.session;
+using com.garsato._ss.server;
 using com.garsato._ss.util;
+using com.garsato._ss.util.xml;
 using com.garsato.ss;
 using com.garsato.ss.client;
 using Xunit;
@@ -43,6 +47,7 @@ namespace Garsato.Tests
             TccsSessionInitializer initializer = new TccsSessionInitializer();
             initializer.setLoginURL(url + "/");
             initializer.setConfig(alice);
+            Assert.Null(initializer.getExistingSession());
             SSOSession session = initializer.startNewSession();
 
             Assert.Equal("de-DE", session.getLocale().Name);
@@ -51,7 +56,38 @@ namespace Garsato.Tests
             Assert.StartsWith("app1:alice:", appToken.getValue());
             SSOToken token = Assert.Single(session.generateSSOTokens("app2"));
             Assert.StartsWith("app2:alice:", token.getValue());
-            Assert.Null(initializer.getExistingSession());
+            Assert.Equal("de-DE", initializer.getExistingSession().getLocale().Name);
+        }
+
+        [Fact]
+        public void SetBindingCarriesTheSessionsCalls()
+        {
+            XmlRpcBinding previous = XmlRpcBinding.getBinding();
+            RecordingBinding binding = new RecordingBinding();
+            XmlRpcBinding.setBinding(binding);
+            try
+            {
+                TccsSessionInitializer initializer = new TccsSessionInitializer();
+                initializer.setLoginURL(url);
+                initializer.setConfig(alice);
+                Assert.Equal("de-DE", initializer.startNewSession().getLocale().Name);
+                Assert.Equal(new[] { "login", "getLocale" }, binding.Methods);
+            }
+            finally
+            {
+                XmlRpcBinding.setBinding(previous);
+            }
+        }
+
+        private sealed class RecordingBinding : HttpXmlRpcBinding
+        {
+            public readonly List<string> Methods = new List<string>();
+
+            public override void sendXmlRpcRequest(XmlRpcRequest req)
+            {
+                Methods.Add((string)XElement.Parse(req.toXml()).Element("methodName"));
+                base.sendXmlRpcRequest(req);
+            }
         }
 
         [Fact]

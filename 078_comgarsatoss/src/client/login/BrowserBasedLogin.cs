@@ -6,6 +6,7 @@ namespace com.garsato._ss.client.login {
 	using SSOSystemException = com.garsato.ss.SSOSystemException;
 	using SessionData = com.garsato._ss.client.session.SessionData;
 	using SessionStore = com.garsato._ss.client.session.SessionStore;
+	using SessionSynchronizer = com.garsato._ss.client.session.SessionSynchronizer;
 	using OsUtil = com.garsato._ss.util.OsUtil;
 
 
@@ -21,16 +22,21 @@ namespace com.garsato._ss.client.login {
 			form[TccsUtil.USER] = config?[TccsUtil.USER];
 			form[TccsUtil.PASSWORD] = config?[TccsUtil.PASSWORD];
 			string sessionKey;
+			SessionSynchronizer synchronizer = new SessionSynchronizer();
+			synchronizer.requestControl(TccsUtil.LOGIN_TIMEOUT);
 			try {
 				using (WebClient client = new WebClient()) {
 					sessionKey = Encoding.UTF8.GetString(client.UploadValues(loginURL, form));
 				}
+				new SessionStore(false, false).writeSession(new SessionData(loginURL, new Uri(loginURL).Port, sessionKey));
 			}
 			catch (WebException e) {
 				OsUtil.error(e.Message);
 				throw new SSOSystemException(e);
 			}
-			new SessionStore(false, false).writeSession(new SessionData(loginURL, new Uri(loginURL).Port, sessionKey));
+			finally {
+				synchronizer.releaseControl();
+			}
 		}
 	}
 }

@@ -6,6 +6,7 @@ namespace com.garsato._ss.client.login {
 	using SSOSystemException = com.garsato.ss.SSOSystemException;
 	using SessionData = com.garsato._ss.client.session.SessionData;
 	using SessionStore = com.garsato._ss.client.session.SessionStore;
+	using SessionSynchronizer = com.garsato._ss.client.session.SessionSynchronizer;
 	using OsUtil = com.garsato._ss.util.OsUtil;
 	using XmlRpcRequest = com.garsato._ss.util.xml.XmlRpcRequest;
 	using XmlRpcResponse = com.garsato._ss.util.xml.XmlRpcResponse;
@@ -23,20 +24,27 @@ namespace com.garsato._ss.client.login {
 			requestParms.Add(config?[TccsUtil.USER]);
 			requestParms.Add(config?[TccsUtil.PASSWORD]);
 
-			XmlRpcResponse resp = TccsUtil.invokeTccs(loginURL, new XmlRpcRequest("login", requestParms));
-			SSOException ssoe = (SSOException) resp.getFault();
-			if (ssoe != null) {
-				OsUtil.error(null, ssoe, OsUtil.NO_ERRORCODE);
-				throw ssoe;
-			}
+			SessionSynchronizer synchronizer = new SessionSynchronizer();
+			synchronizer.requestControl(TccsUtil.LOGIN_TIMEOUT);
+			try {
+				XmlRpcResponse resp = TccsUtil.invokeTccs(loginURL, new XmlRpcRequest("login", requestParms));
+				SSOException ssoe = (SSOException) resp.getFault();
+				if (ssoe != null) {
+					OsUtil.error(null, ssoe, OsUtil.NO_ERRORCODE);
+					throw ssoe;
+				}
 
-			ArrayList returnParms = resp.getReturnParameters();
-			if (returnParms.Count < 1 || !(returnParms[0] is string)) {
-				string msg = "No session key returned";
-				OsUtil.error(msg);
-				throw new SSOSystemException(msg);
+				ArrayList returnParms = resp.getReturnParameters();
+				if (returnParms.Count < 1 || !(returnParms[0] is string)) {
+					string msg = "No session key returned";
+					OsUtil.error(msg);
+					throw new SSOSystemException(msg);
+				}
+				new SessionStore(false, false).writeSession(new SessionData(loginURL, new Uri(loginURL).Port, (string) returnParms[0]));
 			}
-			new SessionStore(false, false).writeSession(new SessionData(loginURL, new Uri(loginURL).Port, (string) returnParms[0]));
+			finally {
+				synchronizer.releaseControl();
+			}
 		}
 	}
 }

@@ -25,20 +25,35 @@ namespace com.garsato._ss.client.login {
 		/// </summary>
 		public const string SESSION_COOKIE = "TCSSO_SESSION";
 
+		/// <summary>
+		/// Seconds a login handler holds control of the SessionSynchronizer before the next one in
+		/// the queue may go ahead.
+		/// </summary>
+		public const int LOGIN_TIMEOUT = 60;
+
 		private TccsUtil() {
 		}
 
 		/// <summary>
-		/// Sends req to the sign-in service at tccsURL over HTTP, with the key of the session that
-		/// this machine's store holds for that URL, if any. A service that cannot be reached or
-		/// read gives an SSOSystemException; a fault comes back in the response.
+		/// Sends req to the sign-in service at tccsURL through the default binding
+		/// (XmlRpcBinding.getBinding; an HttpXmlRpcBinding is set as the default when none is set),
+		/// with the key of the session that this machine's store holds for that URL, if any. A
+		/// service that cannot be reached or read gives an SSOSystemException; a fault comes back
+		/// in the response.
 		/// </summary>
 		public static XmlRpcResponse invokeTccs(string tccsURL, XmlRpcRequest req) {
 			try {
 				SessionData session = SessionData.detectSession(tccsURL);
-				XmlRpcBinding binding = new HttpXmlRpcBinding();
-				binding.init(tccsURL, session == null ? null : new SSOToken[] { new HttpCookieToken(SESSION_COOKIE, session.getSessionKey()) });
-				return binding.invoke(req);
+				XmlRpcBinding binding = XmlRpcBinding.getBinding();
+				if (binding == null) {
+					binding = new HttpXmlRpcBinding();
+					XmlRpcBinding.setBinding(binding);
+				}
+				// init and invoke keep their state in the binding, which all calls share.
+				lock (binding) {
+					binding.init(tccsURL, session == null ? null : new SSOToken[] { new HttpCookieToken(SESSION_COOKIE, session.getSessionKey()) });
+					return binding.invoke(req);
+				}
 			}
 			catch (Exception e) {
 				throw new SSOSystemException(e);

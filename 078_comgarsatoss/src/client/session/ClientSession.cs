@@ -8,13 +8,5 @@ namespace com.garsato._ss.client.session {
 	public class ClientSession : TccsClientSession {
 		public ClientSession(SessionData session) : base(session.getLoginURL()) {
 		}
-
-		/// <summary>
-		/// True while the sign-in service still answers the stored session (it returns the user's
-		/// locale); a fault or a service that cannot be reached gives false.
-		/// </summary>
-		public override bool isValid() {
-			return getLocale() != null;
-		}
 	}
 }

@@ -19,14 +19,13 @@ namespace com.garsato._ss.client.session {
 		private string mTccsLoginURL;
 
 		/// <summary>
-		/// Always false, so TccsSessionInitializer.getExistingSession always returns null and every
-		/// caller has to start a new session.
+		/// True while the sign-in service still answers the stored session (it returns the user's
+		/// locale); a fault or a service that cannot be reached gives false.
 		/// </summary>
 		public virtual bool isValid() {
 			OsUtil.debug("");
 
-			// always return false for now
-			return false;
+			return getLocale() != null;
 		}
 
 		public virtual CultureInfo getLocale() {

@@ -36,8 +36,7 @@ namespace com.garsato._ss.client.session {
 		///   from the tccs Service. </exception>
 		public virtual SSOSession getExistingSession() {
 			TccsClientSession ssoSession = null;
-			// isValid is always false, so this returns null unless that check throws an exception
-			// whose cause is not a plain Exception.
+			// Found while the sign-in service still answers the session stored for this URL.
 			TccsClientSession tempSession = new TccsClientSession(mTccsLoginURL);
 			try {
 				if (tempSession.isValid()) {
