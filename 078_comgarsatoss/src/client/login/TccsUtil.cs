@@ -49,11 +49,8 @@ namespace com.garsato._ss.client.login {
 					binding = new HttpXmlRpcBinding();
 					XmlRpcBinding.setBinding(binding);
 				}
-				// init and invoke keep their state in the binding, which all calls share.
-				lock (binding) {
-					binding.init(tccsURL, session == null ? null : new SSOToken[] { new HttpCookieToken(SESSION_COOKIE, session.getSessionKey()) });
-					return binding.invoke(req);
-				}
+				binding.init(tccsURL, session == null ? null : new SSOToken[] { new HttpCookieToken(SESSION_COOKIE, session.getSessionKey()) });
+				return binding.invoke(req);
 			}
 			catch (Exception e) {
 				throw new SSOSystemException(e);
