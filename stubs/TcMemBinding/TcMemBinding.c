@@ -245,7 +245,7 @@ int TcMem_SendEOF(void)
     int status;
     if (!initialized) return fail(ERR_UNINITIALIZED, "the TcMEM binding is not initialised", NULL);
     if (phase == RESPONSE) return fail(ERR_SEQUENCE, "EOF sent while a response is pending", NULL);
-    if (phase == HEADERS && !complete_request) {
+    if (phase == HEADERS) {
         phase = BODY;
         instruction = SEND_BODY;
         return 0;
