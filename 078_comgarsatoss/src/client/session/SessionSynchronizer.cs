@@ -8,6 +8,7 @@ namespace com.garsato._ss.client.session {
 
 	using System.Net;
 	using System.Net.Sockets;
+	using System.Threading;
 
 
 	/// <summary>
@@ -44,6 +45,14 @@ namespace com.garsato._ss.client.session {
 			long ticksPerSecond = TimeSpan.TicksPerSecond;
 			long currentTime = (DateTime.UtcNow.Ticks - UTC1970) / ticksPerSecond;
 			long expirationTime = currentTime;
+			TcpListener listener = null;
+			Mutex queueLock = new Mutex(false, cmCacheFileName);
+			try {
+				queueLock.WaitOne();
+			}
+			catch (AbandonedMutexException) {
+			}
+			try {
 			IList sessions = readSessions();
 
 			//
@@ -65,7 +74,6 @@ namespace com.garsato._ss.client.session {
 				}
 			}
 
-			TcpListener listener = null;
 			// With an empty queue, no listener is opened and port 0 is stored, which marks the
 			// entry that already holds control.
 			if (sessions.Count != 0) {
@@ -82,6 +90,11 @@ namespace com.garsato._ss.client.session {
 			sessions.Add(newSession);
 
 			writeSessions(sessions);
+			}
+			finally {
+				queueLock.ReleaseMutex();
+				queueLock.Close();
+			}
 			bool timedOut = false;
 			if (listener != null) {
 				// The wait is cut to the time left for the entry ahead. Example: ahead expires in
@@ -291,8 +304,8 @@ namespace com.garsato._ss.client.session {
 			StreamWriter sw = null;
 			try {
 				OsUtil.debug("session file: " + mCacheFile.FullName);
-				// Truncates and rewrites the queue. Each read-modify-write is a separate step with
-				// no lock, so two processes updating at once can lose an entry.
+				// Truncates and rewrites the queue. Enqueueing holds a named mutex around its
+				// read-modify-write; other updates take no lock.
 				FileStream fos = new FileStream(mCacheFile.FullName, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
 				sw = new StreamWriter(fos, Encoding.ASCII);
 				for (int i = 0; i < outputSessions.Count; ++i) {
