@@ -154,17 +154,8 @@ namespace Garsato.Tests
         [InlineData("generateSSOTokens", "<params><param><value><array><data><value>x</value></data></array></value></param></params>", "Invalid type in token arraySystem.String")]
         public void MissingOrWrongReturnValuesAreSystemErrors(string method, string parameters, string message)
         {
-            HttpListener answer = new HttpListener();
-            string cannedUrl = "http://127.0.0.1:" + PlmServerFixture.FreePort() + "/";
-            answer.Prefixes.Add(cannedUrl);
-            answer.Start();
-            answer.BeginGetContext(result =>
-            {
-                HttpListenerContext context = answer.EndGetContext(result);
-                byte[] bytes = Encoding.UTF8.GetBytes("<methodResponse>" + parameters + "</methodResponse>");
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }, null);
+            string cannedUrl;
+            HttpListener answer = AnswerOnce(parameters, out cannedUrl);
             try
             {
                 TccsClientSession session = new TccsClientSession(cannedUrl);
@@ -178,6 +169,41 @@ namespace Garsato.Tests
             {
                 answer.Close();
             }
+        }
+
+        [Fact]
+        public void TokensOfMixedTypesAreReturned()
+        {
+            string cannedUrl;
+            HttpListener answer = AnswerOnce("<params><param><value><array><data>"
+                + "<value><struct><member><name>type</name><value>SSOAppToken</value></member><member><name>appID</name><value>app1</value></member><member><name>token</name><value>t1</value></member></struct></value>"
+                + "<value><struct><member><name>type</name><value>SSOToken</value></member><member><name>appID</name><value>app1</value></member><member><name>token</name><value>t2</value></member></struct></value>"
+                + "</data></array></value></param></params>", out cannedUrl);
+            try
+            {
+                SSOToken[] tokens = new TccsClientSession(cannedUrl).generateSSOTokens("app1");
+                Assert.Equal(new[] { "t1", "t2" }, Array.ConvertAll(tokens, token => token.getValue()));
+            }
+            finally
+            {
+                answer.Close();
+            }
+        }
+
+        private static HttpListener AnswerOnce(string parameters, out string cannedUrl)
+        {
+            HttpListener answer = new HttpListener();
+            cannedUrl = "http://127.0.0.1:" + PlmServerFixture.FreePort() + "/";
+            answer.Prefixes.Add(cannedUrl);
+            answer.Start();
+            answer.BeginGetContext(result =>
+            {
+                HttpListenerContext context = answer.EndGetContext(result);
+                byte[] bytes = Encoding.UTF8.GetBytes("<methodResponse>" + parameters + "</methodResponse>");
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }, null);
+            return answer;
         }
     }
 }

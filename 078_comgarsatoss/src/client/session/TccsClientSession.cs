@@ -159,9 +159,8 @@ namespace com.garsato._ss.client.session {
 				OsUtil.error(msg);
 				throw new SSOSystemException(msg);
 			}
-			// Every element is checked before the cast, but the cast itself still needs the
-			// runtime array type to be SSOToken[]; an object[] of tokens throws
-			// InvalidCastException.
+			// Every element is checked before the elements are copied into a new SSOToken[],
+			// so any array type whose elements are all tokens is accepted.
 			if (!o.GetType().IsArray) {
 				string msg = "Not a token array: " + o.GetType().FullName;
 				OsUtil.error(msg);
@@ -191,7 +190,8 @@ namespace com.garsato._ss.client.session {
 				}
 			}
 
-			retToken = (SSOToken[]) o;
+			retToken = new SSOToken[tokens];
+			Array.Copy((Array) o, retToken, tokens);
 			return retToken;
 		}
 
