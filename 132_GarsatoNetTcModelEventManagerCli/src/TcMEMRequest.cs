@@ -317,7 +317,7 @@ namespace Garsato.Net.TcModelEventManager.Client
 				}
 				catch (Exception)
 				{
-					new TcMEMProtocolException(-1, tcmemMsgLocalizer.tcmemexception_stream);
+					throw new TcMEMProtocolException(-1, tcmemMsgLocalizer.tcmemexception_stream);
 				}
 				if (numBytesRead > 0)
 				{

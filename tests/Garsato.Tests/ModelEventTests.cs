@@ -51,6 +51,37 @@ namespace Garsato.Tests
         }
 
         [Fact]
+        public void AStreamThatFailsPartWayThrowsInsteadOfSendingPartOfTheBody()
+        {
+            TcMEMRequest.Init();
+            TcMEMRequest request = new TcMEMRequest();
+            request.SetHeader("Service-Name", "TcMEMRequest");
+            request.SetHeader("Operation-Name", "getStatus");
+            request.SetHeader("Log-Correlation-ID", "TcMEMNetBindings.getStatus");
+            request.SetBody(new FailingAfterFirstRead(new byte[] { (byte)'h', (byte)'i' }));
+            Assert.Throws<TcMEMProtocolException>(() => request.Execute());
+        }
+
+        private sealed class FailingAfterFirstRead : MemoryStream
+        {
+            private bool read;
+
+            public FailingAfterFirstRead(byte[] first) : base(first)
+            {
+            }
+
+            public override int Read(byte[] buffer, int offset, int count)
+            {
+                if (read)
+                {
+                    throw new IOException("the source went away");
+                }
+                read = true;
+                return base.Read(buffer, offset, count);
+            }
+        }
+
+        [Fact]
         public void RegisterClientListsTheClientsOfTheServer()
         {
             Registered("a");
