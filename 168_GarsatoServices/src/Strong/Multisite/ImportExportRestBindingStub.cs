@@ -69,8 +69,8 @@ namespace Garsato.Services.Strong.Multisite
             {
                 restSender.PushRequestId();
                 object[] parameters = new object[] { ItemInfo };
-                // No ServiceException check here, so such a reply would surface as an
-                // InvalidCastException from the cast below.
+                // No ServiceException check is needed here: Invoke2 throws a server fault as a
+                // ServiceException itself.
                 object result = restSender.Invoke2(IMPORTEXPORT_201106_PORT_NAME, "RegisterItemId", IMPORTEXPORT_201106_INTERFACE, parameters);
                 return (Garsato.Soa.Client.Model.ServiceData)result;
             }
