@@ -1,163 +1,67 @@
+using Garsato.Soa.Client.Model;
+using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Internal.Client.Parse;
+using System;
+
 namespace Garsato.Services.Strong.Reports._2007_01.CrfReports
 {
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class CreateReportDefinitionResponse
+    /// <summary>
+    /// Service interface for the CrfReports service. 
+    /// </summary>
+    /// <exclude/>
+    [XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
+    public interface CrfReports
     {
-        public Garsato.Soa.Client.Model.ServiceData ServiceData;
-        public Garsato.Soa.Client.Model.ModelObject Reportdefinition;
+        /// <summary>
+        /// Creates report definition and uploads the datafile for a particular report type selected.
+        /// </summary>
+        /// <param name="ReportProperties">
+        /// This input takes properties as input which are necessary to create a report definition.
+        /// </param>
+        /// <returns>
+        /// This method returns the report definition object that is created and the status of report definition creation.
+        /// This operation returns partial errors if one or more of the input report file(s) to upload do not exist at 
+        /// the specified locations on the client.
+        /// </returns>
+        CreateReportDefinitionResponse CreateReportDefinition(ReportProperties ReportProperties);
 
-        public CreateReportDefinitionResponse()
-        {
-            this.Reportdefinition = null;
-        }
-    }
+        /// <summary>
+        /// Executes the report for input operation selected by the user.
+        /// </summary>
+        /// <param name="InputCriteria">
+        /// This input is a report criteria object selected by the user for which the report to be generated.
+        /// </param>
+        /// <param name="ApplicationId">
+        /// This input takes that applicaion ID for which report has to be generated, like Cad, TC, and so on.
+        /// </param>
+        /// <returns>
+        /// Returns the list of transient files and the ticket.
+        /// </returns>
+        GenerateReportResponse GenerateReport(GenerateReportCriteria InputCriteria, string ApplicationId);
+        
+        /// <summary>
+        /// Generates report definition IDs and returns the definition IDs as string.
+        /// </summary>
+        /// <param name="InputCriteria">
+        /// This input, which is a report criteria object, is selected by the user for which the report is to be generated.
+        /// </param>
+        /// <returns>
+        /// Returns the report file extension and the report access ID.
+        /// </returns>
+        GenerateReportDefintionIdsResponse GenerateReportDefintionIds(ReportsCriteria[] InputCriteria);
 
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class GenerateReportCriteria
-    {
-        public Garsato.Soa.Client.Model.ModelObject RdTag;
-        public Garsato.Soa.Client.Model.ModelObject StylesheetTag;
-        public Garsato.Soa.Client.Model.ModelObject[] ContextObjects;
-        public string DatasetName;
-        public string[] CriteriaNames;
-        public string[] CriteriaValues;
-
-        public GenerateReportCriteria()
-        {
-            this.RdTag = null;
-            this.StylesheetTag = null;
-            this.ContextObjects = new Garsato.Soa.Client.Model.ModelObject[0];
-            this.DatasetName = "";
-            this.CriteriaNames = new string[0];
-            this.CriteriaValues = new string[0];
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class GenerateReportDefintionIdsResponse
-    {
-        public Garsato.Soa.Client.Model.ServiceData ServiceData;
-        public ReportDefinitionIdObject[] ReportdefinitionIds;
-
-        public GenerateReportDefintionIdsResponse()
-        {
-            this.ReportdefinitionIds = new ReportDefinitionIdObject[0];
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class GenerateReportResponse
-    {
-        public Garsato.Soa.Client.Model.ServiceData ServiceData;
-        public string[] TransientFileReadTickets;
-        public TransientFileTicketInfo[] TransientFileTicketInfos;
-
-        public GenerateReportResponse()
-        {
-            this.TransientFileReadTickets = new string[0];
-            this.TransientFileTicketInfos = new TransientFileTicketInfo[0];
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class GetReportDefinitionsResponse
-    {
-        public Garsato.Soa.Client.Model.ServiceData ServiceData;
-        public ReportDefinitionObject[] Reportdefinitions;
-
-        public GetReportDefinitionsResponse()
-        {
-            this.Reportdefinitions = new ReportDefinitionObject[0];
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class ReportDefinitionIdObject
-    {
-        public string ClientId;
-        public string ReportDefinitionId;
-
-        public ReportDefinitionIdObject()
-        {
-            this.ClientId = "";
-            this.ReportDefinitionId = "";
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class ReportDefinitionObject
-    {
-        public string ClientId;
-        public Garsato.Soa.Client.Model.Strong.ReportDefinition Reportdefinition;
-
-        public ReportDefinitionObject()
-        {
-            this.ClientId = "";
-            this.Reportdefinition = null;
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class ReportProperties
-    {
-        public int RdType;
-        public int RdState;
-        public string RdId;
-        public string RdName;
-        public string RdDescription;
-        public string RdClass;
-        public string RdFolderName;
-        public string RdSource;
-        public string RdQuerySource;
-        public string RdPropertySource;
-        public Garsato.Soa.Client.Model.ModelObject[] RdStylesheets;
-        public string[] RdEntries;
-        public string[] RdValues;
-
-        public ReportProperties()
-        {
-            this.RdId = "";
-            this.RdName = "";
-            this.RdDescription = "";
-            this.RdClass = "";
-            this.RdFolderName = "";
-            this.RdSource = "";
-            this.RdQuerySource = "";
-            this.RdPropertySource = "";
-            this.RdStylesheets = new Garsato.Soa.Client.Model.ModelObject[0];
-            this.RdEntries = new string[0];
-            this.RdValues = new string[0];
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class ReportsCriteria
-    {
-        public string ClientId;
-        public string Category;
-        public string Source;
-        public string Status;
-        public Garsato.Soa.Client.Model.ModelObject[] ContextObjects;
-
-        public ReportsCriteria()
-        {
-            this.ClientId = "";
-            this.Category = "";
-            this.Source = "";
-            this.Status = "";
-            this.ContextObjects = new Garsato.Soa.Client.Model.ModelObject[0];
-        }
-    }
-
-    [Garsato.Soa.Internal.Client.Parse.XMLNamespace("http://garsato.com/Schemas/Reports/2007-01/CrfReports")]
-    public class TransientFileInfo
-    {
-        public bool IsText;
-        public string FileName;
-
-        public TransientFileInfo()
-        {
-            this.FileName = "";
-        }
+        /// <summary>
+        /// Returns list of report definitions for a particular ReportType and ReportTemplateName selected by the user.
+        /// </summary>
+        /// <param name="InputCriteria">
+        /// This input, which is a report criteria object, takes report type, name and list entries to be queried from the 
+        /// selected ReportDefinition.
+        /// </param>
+        /// <returns>
+        /// This method returns the report definition objects based on the user input, which are converted as strings and 
+        /// returned in the response.
+        /// </returns>
+        [Obsolete("As of Tc 8, use the getReportDefinitions operation from the _2008_06 namespace.")]
+        GetReportDefinitionsResponse GetReportDefinitions(ReportsCriteria[] InputCriteria);
     }
 }

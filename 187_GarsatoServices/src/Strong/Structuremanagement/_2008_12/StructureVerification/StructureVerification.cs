@@ -1,47 +1,29 @@
+using System;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Common;
+using Garsato.Soa.Exceptions;
 using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Model.LocalObjects;
+using Garsato.Soa.Internal.Client.Model.Strong;
 using Garsato.Soa.Internal.Client.Parse;
-using Garsato.Soa.Serialization;
-
-
+using Garsato.Soa.Internal.Client.Soap;
 namespace Garsato.Services.Strong.Structuremanagement._2008_12.StructureVerification
 {
-  /// <summary>
-  /// Option and MatchType are integer codes that are passed through; their meanings are defined by
-  /// the service.
-  /// </summary>
-  [XMLNamespace("http://garsato.com/Schemas/StructureManagement/2008-12/StructureVerification")]
-  public class AccCheckInput
-  {
-    public int Option;
-    public int MatchType;
     /// <summary>
-    /// Source and target object lists for the accountability check, with optional context lines
-    /// that stay null when not set.
+    /// This namespace pins the schema version.
     /// </summary>
-    public ModelObject[] SourceTags = new ModelObject[0];
-    public ModelObject[] TargetTags = new ModelObject[0];
-    public ModelObject SrcCtxtLineTag = null;
-    public ModelObject TarCtxtLineTag = null;
-  }
-
-  [XMLNamespace("http://garsato.com/Schemas/StructureManagement/2008-12/StructureVerification")]
-  public class AccountabilityCheckResponse
-  {
-    public ServiceData ServiceData;
-    public AccountabilityCheckResult[] ResultSourceTarget = new AccountabilityCheckResult[0];
-  }
-
-  [XMLNamespace("http://garsato.com/Schemas/StructureManagement/2008-12/StructureVerification")]
-  public class AccountabilityCheckResult
-  {
-    /// <summary>
-    /// Each result pairs one source with the targets it was checked against; CheckResult is the
-    /// service's integer code.
-    /// </summary>
-    public int CheckResult;
-    public ModelObject Source = null;
-    public ModelObject[] Targets = new ModelObject[0];
-  }
+    [XMLNamespace("http://garsato.com/Schemas/StructureManagement/2008-12/StructureVerification")]
+    public interface StructureVerification
+    {
+        /// <summary>
+        /// Obsolete in favour of the 2010_09 AccountabilityCheck, which takes an ACInput instead.
+        /// </summary>
+        [Obsolete(@"As of Garsato 8.3, use the accountabilityCheck operation from the _2010_09 namespace.")]
+        AccountabilityCheckResponse AccountabilityCheck(AccCheckInput Input);
+    }
 }

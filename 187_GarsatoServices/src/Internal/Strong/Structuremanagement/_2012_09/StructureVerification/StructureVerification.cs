@@ -1,36 +1,13 @@
-using System;
-using Garsato.Soa.Internal.Client.Parse;
 using Garsato.Soa.Client.Model;
-using Garsato.Soa.Client.Model.Strong;
-namespace Garsato.Services.Internal.Strong.Structuremanagement._2012_09.StructureVerification
-{
-			#region GetValidCriteriaResponse
-	/// <summary>
-	/// Criteriamap is an array of maps with no initializer, so it stays null until set, unlike the
-	/// arrays that start empty.
-	/// </summary>
+using Garsato.Soa.Internal.Client.Parse;
+
+namespace Garsato.Services.Internal.Strong.Structuremanagement._2012_09.StructureVerification {
 	[XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2012-09/StructureVerification")]
-	public class GetValidCriteriaResponse
+	public interface StructureVerification
 	{
 		/// <summary>
-		/// Each element maps string keys to string values.
+		/// Returns the valid criteria for each input scope.
 		/// </summary>
-		[ParameterTypes( KeyType=typeof( string ), ValueType=typeof( string ) )]
-		public System.Collections.Hashtable[] Criteriamap;
-		public ServiceData ServiceData;
+		GetValidCriteriaResponse GetValidCriteria(ValidCriteriaInput[] Inputscope);
 	}
-	#endregion
-
-
-	#region ValidCriteriaInput
-	/// <summary>
-	/// Source and target scopes of objects. Both start as empty arrays.
-	/// </summary>
-	[XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2012-09/StructureVerification")]
-	public class ValidCriteriaInput
-	{
-		public ModelObject[] Sourcescope = new ModelObject[]{};
-		public ModelObject[] Targetscope = new ModelObject[]{};
-	}
-	#endregion
 }

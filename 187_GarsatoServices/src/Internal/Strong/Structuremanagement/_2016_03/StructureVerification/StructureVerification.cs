@@ -1,67 +1,33 @@
-using System;
-using System.Collections;
+using System.Runtime.CompilerServices;
+using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Model.LocalObjects;
+using Garsato.Soa.Internal.Client.Model.Strong;
 using Garsato.Soa.Internal.Client.Parse;
-
-namespace Garsato.Services.Internal.Strong.Structuremanagement._2016_03.StructureVerification {
-
+using Garsato.Soa.Internal.Client.Soap;
+namespace Garsato.Services.Internal.Strong.Structuremanagement._2016_03.StructureVerification
+{
+    /// <summary>
+    /// Binds this contract to its schema namespace, which the SOAP layer uses to route calls;
+    /// changing the string breaks the binding to the service.
+    /// </summary>
     [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class AlignMatchedCandidatesResp {
-        public ServiceData ServiceData;
-        public AdditionalData AdditionalInfo = new AdditionalData();
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class AdditionalData {
-        [ParameterTypes(KeyType=typeof(string), ValueType=typeof(int[]))]
-        public Hashtable IntMap = new Hashtable();
-        [ParameterTypes(KeyType=typeof(string), ValueType=typeof(double[]))]
-        public Hashtable DblMap = new Hashtable();
-        [ParameterTypes(KeyType=typeof(string), ValueType=typeof(string[]))]
-        public Hashtable StrMap = new Hashtable();
-        [ParameterTypes(KeyType=typeof(string), ValueType=typeof(ModelObject[]))]
-        public Hashtable ObjMap = new Hashtable();
-        [ParameterTypes(KeyType=typeof(string), ValueType=typeof(DateTime[]))]
-        public Hashtable DateMap = new Hashtable();
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class AlignMatchedCandidateElem {
-        public ModelObject SourceObject = null;
-        public ModelObject TargetObject = null;
-        public string AlignAction = "";
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class FindMatchingCandidatesResp {
-        public ServiceData ServiceData;
-        public MatchingCandidateElems[] MatchedCandidates = new MatchingCandidateElems[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class MatchingCandidateElems {
-        public MatchingCandidateElemForSingleObj[] Matches = new MatchingCandidateElemForSingleObj[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class MatchingCandidateElemForSingleObj {
-        public ModelObject ObjectToSearchFor = null;
-        public ModelObject[] MatchingCandidates = new ModelObject[]{};
-        public string[] HowMatched = new string[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class SearchCandidateElems {
-        public ModelObject[] ObjectsToSearchFor = new ModelObject[]{};
-        public ModelObject[] SearchCandidates = new ModelObject[]{};
-        public TargetScopeElem[] ScopesToSearchIn = new TargetScopeElem[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-03/StructureVerification")]
-    public class TargetScopeElem {
-        public ModelObject[] Scopes = new ModelObject[]{};
-        public string ClosureRule = "";
+    public interface StructureVerification
+    {
+        /// <summary>
+        /// Inputs are arrays so one round trip can carry many elements; AdditionalInfo rides along
+        /// with every element of the call.
+        /// </summary>
+        AlignMatchedCandidatesResp AlignMatchedCandidates(AlignMatchedCandidateElem[] InputObjects, AdditionalData AdditionalInfo);
+        /// <summary>
+        /// Same batching shape as AlignMatchedCandidates, so searches can be run first and their
+        /// results aligned afterwards.
+        /// </summary>
+        FindMatchingCandidatesResp FindMatchingCandidates(SearchCandidateElems[] InputObjects, AdditionalData AdditionalInfo);
     }
 }

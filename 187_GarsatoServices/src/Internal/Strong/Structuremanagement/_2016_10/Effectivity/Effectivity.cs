@@ -1,59 +1,31 @@
+using System.Runtime.CompilerServices;
+using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Model.LocalObjects;
+using Garsato.Soa.Internal.Client.Model.Strong;
 using Garsato.Soa.Internal.Client.Parse;
-
-namespace Garsato.Services.Internal.Strong.Structuremanagement._2016_10.Effectivity {
+using Garsato.Soa.Internal.Client.Soap;
+namespace Garsato.Services.Internal.Strong.Structuremanagement._2016_10.Effectivity
+{
+    /// <summary>
+    /// The schema namespace string selects the service version; it must match the server exactly.
+    /// </summary>
     [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-10/Effectivity")]
-    public class CutbackUnitEffectivityResponse {
-        public ServiceData ServiceData;
-        public OccEffCutbackInfo[] Cutbacks = new OccEffCutbackInfo[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-10/Effectivity")]
-    public class CutbackInfo {
-        public POM_object Cutback = null;
-        public string Name = "";
-        public string Description = "";
+    public interface Effectivity
+    {
         /// <summary>
-        /// Effectivity is an array of strings, so one cutback can carry several ranges.
+        /// Takes a batch of cutback records and returns one response for the whole batch.
         /// </summary>
-        public string[] Effectivity = new string[]{};
-        public int Sequence;
-        public OccCutbackValueInfo[] Solutions = new OccCutbackValueInfo[]{};
-        public OccCutbackValueInfo[] Impacted = new OccCutbackValueInfo[]{};
-        public bool AllowGaps;
-        public int ActionForCutback;
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-10/Effectivity")]
-    public class NetEffectivityResponse {
-        public ServiceData ServiceData;
-        public NetEffectivityOutput[] NetEffectivityOutputVector = new NetEffectivityOutput[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-10/Effectivity")]
-    public class NetEffectivityOutput {
-        public bool NetEOC;
-        public string OccEffectivity = "";
-        public string NetEffectivity = "";
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-10/Effectivity")]
-    public class OccCutbackValueInfo {
-        public ModelObject Occ = null;
-        public ProposalInfo[] EffProposals = new ProposalInfo[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-10/Effectivity")]
-    public class OccEffCutbackInfo {
-        public PSBOMViewRevision CutbackParent = null;
-        public CutbackInfo[] Cutbacks = new CutbackInfo[]{};
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2016-10/Effectivity")]
-    public class ProposalInfo {
-        public POM_object Proposal = null;
-        public string Effectivity = "";
+        CutbackUnitEffectivityResponse CutbackUnitOccurrenceEffectivity(OccEffCutbackInfo[] OccEffCutbacks);
+        /// <summary>
+        /// Takes BOM lines rather than item revisions, so the lines must already be loaded in a BOM
+        /// window.
+        /// </summary>
+        NetEffectivityResponse GetUnitNetOccurrenceEffectivity(BOMLine[] Bomlines);
     }
 }

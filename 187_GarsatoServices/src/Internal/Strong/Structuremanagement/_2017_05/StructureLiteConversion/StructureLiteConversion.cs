@@ -1,27 +1,26 @@
+using System.Runtime.CompilerServices;
+using Garsato.Soa.Client;
 using Garsato.Soa.Client.Model;
 using Garsato.Soa.Client.Model.Strong;
+using Garsato.Soa.Common;
 using Garsato.Soa.Exceptions;
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+using Garsato.Soa.Internal.Client.Model.LocalObjects;
+using Garsato.Soa.Internal.Client.Model.Strong;
 using Garsato.Soa.Internal.Client.Parse;
-
-namespace Garsato.Services.Internal.Strong.Structuremanagement._2017_05.StructureLiteConversion {
+using Garsato.Soa.Internal.Client.Soap;
+namespace Garsato.Services.Internal.Strong.Structuremanagement._2017_05.StructureLiteConversion
+{
     /// <summary>
-    /// Result of turning one lightweight line into a classic one; InputLWBIndex ties it back to its
-    /// position in the request array.
+    /// The schema namespace binds this converter to its service version.
     /// </summary>
     [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2017-05/StructureLiteConversion")]
-    public class ClassicBOMLineInfo {
-        public RuntimeBusinessObject ConvertedBOMLine = null;
-        public RuntimeBusinessObject[] LwbChildren = new RuntimeBusinessObject[]{};
-        public int InputLWBIndex;
-    }
-
-    [XMLNamespace("http://garsato.com/Schemas/Internal/StructureManagement/2017-05/StructureLiteConversion")]
-    public class ConversionResponse {
-        public ServiceData ServiceData;
+    public interface StructureLiteConversion
+    {
         /// <summary>
-        /// Starts empty rather than null, so a response with no conversions can be iterated without
-        /// a null check.
+        /// Turns runtime lite lines into full BOM lines, all in one batched call.
         /// </summary>
-        public ClassicBOMLineInfo[] ConvertedBOMLines = new ClassicBOMLineInfo[]{};
+        ConversionResponse LiteBOMLinesToBOMLines(RuntimeBusinessObject[] LinesToConvert);
     }
 }
