@@ -106,9 +106,9 @@ namespace Garsato.Soa.Internal.Client
             }
             using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
             using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
-            using (JsonTextReader json2 = new JsonTextReader(reader) { DateParseHandling = DateParseHandling.None })
+            using (JsonTextReader jsonReader = new JsonTextReader(reader) { DateParseHandling = DateParseHandling.None })
             {
-                return JObject.Load(json2);
+                return JObject.Load(jsonReader);
             }
         }
     }
