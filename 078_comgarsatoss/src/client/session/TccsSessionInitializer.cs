@@ -71,8 +71,7 @@ namespace com.garsato._ss.client.session {
 		/// <param name="ssoLoginURL">	the SSO login URL will automatically append 
 		/// weblogin/sso_token_request?noHTML for tcss targeted TCCS servers. </param>
 		public virtual void setLoginURL(string ssoLoginURL) {
-			string tccsLogin = ssoLoginURL + (ssoLoginURL.EndsWith("/") ? "" : "/") + AGENT_SERVICE_FRAGMENT + QUERY_STRING;
-			mTccsLoginURL = tccsLogin;
+			mTccsLoginURL = ssoLoginURL + (ssoLoginURL.EndsWith("/") ? "" : "/") + AGENT_SERVICE_FRAGMENT + QUERY_STRING;
 		}
 
 		/// <summary>
@@ -86,17 +85,13 @@ namespace com.garsato._ss.client.session {
 		public virtual SSOSession startNewSession() {
 			OsUtil.debug("");
 
-			TccsClientSession ssoSession = null;
-
 			InitialLoginHandler handler = getConfiguredLoginHandler(mConfig, DEFAULT_LOGIN_HANDLER);
 
 			OsUtil.info("login called");
 			// No stored session is read back; the session wraps the URL and relies on the handler
 			// having logged in.
 			handler.login(this.mTccsLoginURL, this.mConfig);
-			ssoSession = new TccsClientSession(mTccsLoginURL);
-
-			return ssoSession;
+			return new TccsClientSession(mTccsLoginURL);
 		}
 	}
 }
