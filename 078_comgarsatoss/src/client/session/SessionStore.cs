@@ -99,8 +99,7 @@ namespace com.garsato._ss.client.session {
 						if (portNum <= 0) {
 							break;
 						}
-						SessionData ses = new SessionData(loginURL, portNum, sessionKey);
-						sessions.Add(ses);
+						sessions.Add(new SessionData(loginURL, portNum, sessionKey));
 						loginURL = sr.ReadLine();
 					}
 
