@@ -167,7 +167,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 {
                     // Only the outer pointer array is freed below, not the individual UID strings,
                     // so those strings stay under native ownership.
-                    UIDArray[i] = new string((SByte*)*tempvoidstar);
+                    UIDArray[i] = new string(*tempvoidstar);
                 }
                 else
                 {
@@ -615,7 +615,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 ifails[i] = *(outifails + i);
                 if(ifails[i] == 0)
                 {
-                    volumeIDs[i] = new string((SByte*)*tempvoidstar);
+                    volumeIDs[i] = new string(*tempvoidstar);
                 }
                 else
                 {
