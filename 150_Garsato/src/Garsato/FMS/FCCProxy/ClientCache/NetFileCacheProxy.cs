@@ -597,10 +597,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 bcontinueOnFail = 0;
             }
 
-            // The 0 or 1 flag goes through a pointer cast and back to int, so the native call
-            // receives exactly 0 or 1.
-            void* typecontinueOnFail = (void*)(bcontinueOnFail);
-            int result = InteropProxy.UploadFilesToPLMWide(size, inUids, cb, clientObject, infilepaths, (int)typecontinueOnFail,
+            int result = InteropProxy.UploadFilesToPLMWide(size, inUids, cb, clientObject, infilepaths, bcontinueOnFail,
                                                                       outvolumeIDs, outifails);
 
             #region Allocate memory for 3 Passing values
