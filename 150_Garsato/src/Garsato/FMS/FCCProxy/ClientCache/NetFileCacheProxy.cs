@@ -634,11 +634,11 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 // Same offset technique as in DownloadFilesToLocation: the distance from
                 // infilepaths to inUids lets one cursor free the matching UID string and file path
                 // string together.
-                long _filepaths = (byte*)inUids - (byte*)infilepaths;
+                long offset = (byte*)inUids - (byte*)infilepaths;
                 int tempsize = size;
                 do
                 {
-                    IntPtr temp1 = new IntPtr(*(void**)((byte*)newVoidstar + _filepaths));
+                    IntPtr temp1 = new IntPtr(*(void**)((byte*)newVoidstar + offset));
                     Marshal.FreeHGlobal(temp1);
 
                     IntPtr temp2 = new IntPtr(*newVoidstar);
