@@ -187,11 +187,11 @@ namespace Garsato.Net.TcModelEventManager.Client
 
             String xmlResponse = "";
 
-            String reglogId = "TcMEM register client";
-            String reglogPfsId = "TcMEMNetBindings.registerClient";
+            String requestBody = "TcMEM register client";
+            String logCorrelationID = "TcMEMNetBindings.registerClient";
 			// The IDs are stored before the call so SetRequestHeader can send them with the
 			// register request itself.
-			xmlResponse = Invoke(TCMEM_OPERATION_REGISTER, reglogId, reglogPfsId, true);
+			xmlResponse = Invoke(TCMEM_OPERATION_REGISTER, requestBody, logCorrelationID, true);
 
             SharedClientIDs responseBody = new SharedClientIDs();
             responseBody = (SharedClientIDs)Deserialize(xmlResponse, responseBody.GetType());
@@ -204,9 +204,9 @@ namespace Garsato.Net.TcModelEventManager.Client
 		{
             String responseBodyStr = "";
 
-            String unreglogId = "TcMEM unregister client";
-            String unreglogPsfId = "TcMEMNetBindings.unregisterClient";
-            responseBodyStr = Invoke(TCMEM_OPERATION_UNREGISTER, unreglogId, unreglogPsfId, true);
+            String requestBody = "TcMEM unregister client";
+            String logCorrelationID = "TcMEMNetBindings.unregisterClient";
+            responseBodyStr = Invoke(TCMEM_OPERATION_UNREGISTER, requestBody, logCorrelationID, true);
 
             SharedClientIDs responseBody = new SharedClientIDs();
             responseBody = (SharedClientIDs)Deserialize(responseBodyStr, responseBody.GetType());
@@ -216,10 +216,10 @@ namespace Garsato.Net.TcModelEventManager.Client
 
 		public override string GetEvents(string logCorrelationID, ref string[] currentsharedClients)
 		{
-			String logId = "Get Events Request";
+			String requestBody = "Get Events Request";
 			// The event XML is returned raw, while a second round trip refreshes the shared client
 			// list through the ref parameter.
-			String outputXml = Invoke(TCMEM_OPERATION_GETEVENTS, logId, logCorrelationID, true);
+			String outputXml = Invoke(TCMEM_OPERATION_GETEVENTS, requestBody, logCorrelationID, true);
 
 			currentsharedClients = GetSharedClients();
 
@@ -246,10 +246,10 @@ namespace Garsato.Net.TcModelEventManager.Client
 		{
             String responseBodyStr = "";
 
-            String getlogId = "TcMEM getClients Operation";
-            String getlogPfsId = "TcMEMNetBindings.getSharedClients";
+            String requestBody = "TcMEM getClients Operation";
+            String logCorrelationID = "TcMEMNetBindings.getSharedClients";
 
-			responseBodyStr = Invoke(TCMEM_OPERATION_GETCLIENTS, getlogId, getlogPfsId, true);
+			responseBodyStr = Invoke(TCMEM_OPERATION_GETCLIENTS, requestBody, logCorrelationID, true);
 
 			// Unmarshal the XML
             SharedClientIDs responseBody = new SharedClientIDs();
