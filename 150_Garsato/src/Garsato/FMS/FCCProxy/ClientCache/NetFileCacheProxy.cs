@@ -167,7 +167,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 {
                     // Only the outer pointer array is freed below, not the individual UID strings,
                     // so those strings stay under native ownership.
-                    UIDArray[i] = new string((SByte*)*tempvoidstar);
+                    UIDArray[i] = new string(*tempvoidstar);
                 }
                 else
                 {
@@ -597,10 +597,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 bcontinueOnFail = 0;
             }
 
-            // The 0 or 1 flag goes through a pointer cast and back to int, so the native call
-            // receives exactly 0 or 1.
-            void* typecontinueOnFail = (void*)(bcontinueOnFail);
-            int result = InteropProxy.UploadFilesToPLMWide(size, inUids, cb, clientObject, infilepaths, (int)typecontinueOnFail,
+            int result = InteropProxy.UploadFilesToPLMWide(size, inUids, cb, clientObject, infilepaths, bcontinueOnFail,
                                                                       outvolumeIDs, outifails);
 
             #region Allocate memory for 3 Passing values
@@ -615,7 +612,7 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 ifails[i] = *(outifails + i);
                 if(ifails[i] == 0)
                 {
-                    volumeIDs[i] = new string((SByte*)*tempvoidstar);
+                    volumeIDs[i] = new string(*tempvoidstar);
                 }
                 else
                 {
@@ -637,11 +634,11 @@ namespace Garsato.FMS.FCCProxy.ClientCache
                 // Same offset technique as in DownloadFilesToLocation: the distance from
                 // infilepaths to inUids lets one cursor free the matching UID string and file path
                 // string together.
-                long _filepaths = (byte*)inUids - (byte*)infilepaths;
+                long offset = (byte*)inUids - (byte*)infilepaths;
                 int tempsize = size;
                 do
                 {
-                    IntPtr temp1 = new IntPtr(*(void**)((byte*)newVoidstar + _filepaths));
+                    IntPtr temp1 = new IntPtr(*(void**)((byte*)newVoidstar + offset));
                     Marshal.FreeHGlobal(temp1);
 
                     IntPtr temp2 = new IntPtr(*newVoidstar);
