@@ -247,13 +247,13 @@ namespace com.garsato._ss.client.session {
 		}
 
 	   private SessionSyncData readSession(StreamReader sr) {
-		   string portNumEncrypt = sr.ReadLine();
+		   string portNumLine = sr.ReadLine();
 		   SessionSyncData retVal = null;
-		   if (portNumEncrypt != null) {
-			   string timeStampEncrypt = sr.ReadLine();
-			   if (timeStampEncrypt != null) {
-				   OsUtil.debug("Read session Port = " + portNumEncrypt + ", timeStamp = " + timeStampEncrypt);
-				   retVal = new SessionSyncData(portNumEncrypt, timeStampEncrypt);
+		   if (portNumLine != null) {
+			   string timeStampLine = sr.ReadLine();
+			   if (timeStampLine != null) {
+				   OsUtil.debug("Read session Port = " + portNumLine + ", timeStamp = " + timeStampLine);
+				   retVal = new SessionSyncData(portNumLine, timeStampLine);
 			   }
 		   }
 		   return retVal;
